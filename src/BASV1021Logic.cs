@@ -198,7 +198,7 @@ namespace torrelio {
 		protected override bool  searchRefMode() {
 
 			//先にヘッダを参照してる場合は何もしない
-			if(saveForm.entryMode == EntryInf.MODE.UPD)
+			if(saveForm.entryMode == EntryInf.MODE.UPDATE)
 				return false;
 
 			//ヘッダーのロジックで指定されているキー項目はdocumentに設定されています。
@@ -221,7 +221,7 @@ namespace torrelio {
 		protected override bool  checkPrepareSave() {
 
 			// Only new entries are checked for an existing code; update and delete skip it.
-			if(thisForm.entryMode == EntryInf.MODE.NEW) {
+			if(thisForm.entryMode == EntryInf.MODE.INSERT) {
 				// True here means the code is already on file, so saving stops with a message.
 				if(checkPrepare()) {
 					MessageUtil.showMessage("INF_0005", new string[1]{"商品番号"});

@@ -94,7 +94,7 @@ namespace torrelio
         {
             try
             {
-                logic.modeRef(EntryInf.REFMODE.NEW_REC);
+                logic.modeRef(EntryInf.REFMODE.NEW);
             }
             catch (Exception ex)
             {
@@ -111,7 +111,7 @@ namespace torrelio
         {
             try
             {
-                logic.modeRef(EntryInf.REFMODE.MODIFY_REC);
+                logic.modeRef(EntryInf.REFMODE.UPDATE);
             }
             catch (Exception ex)
             {

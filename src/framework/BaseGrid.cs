@@ -1,0 +1,117 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace torrelio
+{
+    public class SelectRowEventArgs : EventArgs { }
+
+    public class GridItemSearchEventArgs : EventArgs
+    {
+        public string FieldId { get; set; }
+        public string ColId { get; set; }
+        public string SearchId { get; set; }
+        public string EventId { get; set; }
+    }
+
+    /// <summary>
+    /// 一覧部品です。列と検索SQLは画面の .Config の &lt;list&gt; から作ります。
+    /// </summary>
+    public class BaseGrid : DataGridView
+    {
+        public delegate void SelectRowEventHandler(object sender, SelectRowEventArgs e);
+        public delegate void GridItemSearchEventHandler(object sender, GridItemSearchEventArgs e);
+
+        /// <summary>行のダブルクリックまたは Enter で発生します。</summary>
+        public event SelectRowEventHandler SelectRow;
+        public event GridItemSearchEventHandler ItemSearch;
+
+        public bool AllowBlank { get; set; }
+        public bool AlwaysEntryMode { get; set; }
+        public bool AutoNewRow { get; set; }
+        public bool CellDirtyHandled { get; set; }
+        public bool ChangedEventMode { get; set; }
+        public string CheckboxId { get; set; }
+        public string ChgFlgId { get; set; }
+        public bool ColorManualFlg { get; set; }
+        public string ConfigFormId { get; set; }
+        public Control CountObject { get; set; }
+        public bool DeleteInsertMode { get; set; }
+        public bool EditKeepMode { get; set; }
+        public bool EnterKeyNormalMode { get; set; }
+        public bool FocusReadOnlyMode { get; set; }
+        public Control ForwardStrictHelperButton { get; set; }
+        public bool ForwardStrictMode { get; set; }
+        public bool KeyChangeableMode { get; set; }
+        public string KeySeparator { get; set; }
+        public Color LockBackColor { get; set; }
+        public string RecFlgId { get; set; }
+        public bool RegistManualMode { get; set; }
+        public bool Required { get; set; }
+        public bool SaveColumnSize { get; set; }
+        public string SeqFlgId { get; set; }
+        public bool StaticMode { get; set; }
+        public string Title { get; set; }
+
+        /// <summary>設定ファイルの &lt;list&gt; 要素です。</summary>
+        internal XmlElement config;
+
+        public BaseGrid()
+        {
+            CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) raiseSelectRow(); };
+        }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Enter && CurrentRow != null && SelectRow != null)
+            {
+                raiseSelectRow();
+                return true;
+            }
+            return base.ProcessDialogKey(keyData);
+        }
+
+        private void raiseSelectRow()
+        {
+            if (SelectRow != null) SelectRow(this, new SelectRowEventArgs());
+        }
+
+        /// <summary>設定ファイルの列定義で列を作り直します。</summary>
+        internal void setupColumns(XmlElement list)
+        {
+            config = list;
+            AllowUserToAddRows = !ReadOnly;
+            Columns.Clear();
+            foreach (XmlElement col in list.SelectNodes("col"))
+            {
+                DataGridViewColumn c = col.GetAttribute("kind") == "check"
+                    ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                c.Name = col.GetAttribute("name");
+                c.HeaderText = col.GetAttribute("header");
+                if (col.HasAttribute("width")) c.Width = int.Parse(col.GetAttribute("width"));
+                c.ReadOnly = col.GetAttribute("readonly") == "1";
+                c.Visible = col.GetAttribute("visible") != "0";
+                Columns.Add(c);
+            }
+        }
+
+        /// <summary>検索結果で行を作り直します。列名の一致する値だけを入れます。</summary>
+        internal void fill(DataTable table)
+        {
+            Rows.Clear();
+            foreach (DataRow dr in table.Rows)
+            {
+                DataGridViewRow row = Rows[Rows.Add()];
+                foreach (DataGridViewColumn c in Columns)
+                {
+                    if (!table.Columns.Contains(c.Name)) continue;
+                    string value = DbUtil.getDbString(dr[c.Name]);
+                    row.Cells[c.Index].Value = c is DataGridViewCheckBoxColumn ? (object)(value == "1") : value;
+                }
+            }
+            if (CountObject != null) CountObject.Text = table.Rows.Count + "件";
+        }
+    }
+}

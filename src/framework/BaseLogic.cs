@@ -1,0 +1,419 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Windows.Forms;
+using System.Xml;
+using Npgsql;
+
+namespace torrelio
+{
+    /// <summary>
+    /// 画面ロジックの基底です。部品・一覧・セッション・設定ファイルのSQLを名前で扱います。
+    /// SQL の :name は ローカルセッション → 同名の画面項目 → サインインのセッション の順に値を取ります。
+    /// </summary>
+    public class BaseSimpleLogic
+    {
+        protected BaseEntryForm thisForm;
+
+        /// <summary>この画面だけのセッションです。</summary>
+        private Hashtable localSession = new Hashtable();
+
+        /// <summary>登録中のトランザクションです(登録中でなければ null)。</summary>
+        protected NpgsqlTransaction tran;
+
+        public BaseSimpleLogic(BaseEntryForm _thisForm)
+        {
+            thisForm = _thisForm;
+        }
+
+        /// <summary>画面の設定ファイル(&lt;画面名&gt;.Config)です。</summary>
+        protected XmlDocument config
+        {
+            get { return ConfigUtil.load(thisForm.GetType().Name); }
+        }
+
+        protected string configSql(string xpath)
+        {
+            XmlNode node = config.SelectSingleNode(xpath);
+            if (node == null) throw new ApplicationException(thisForm.GetType().Name + ".Config: " + xpath);
+            return node.InnerText;
+        }
+
+        /// <summary>SQL パラメータの値です。</summary>
+        protected object param(string name)
+        {
+            if (localSession.ContainsKey(name)) return localSession[name];
+            if (thisForm.getControl(name) != null) return getFieldString(name);
+            return SessionUtil.values[name];
+        }
+
+        /// <summary>ヘッダのSQLでは画面項目を先に見ます。</summary>
+        protected object headerParam(string name)
+        {
+            return thisForm.getControl(name) != null ? getFieldString(name) : param(name);
+        }
+
+        /// <summary>トランザクションの中で処理し、true ならコミット、false なら戻します。</summary>
+        protected bool runInTransaction(Func<bool> work)
+        {
+            using (NpgsqlConnection conn = DbUtil.open())
+            {
+                tran = conn.BeginTransaction();
+                try
+                {
+                    bool ok = work();
+                    if (ok) tran.Commit(); else tran.Rollback();
+                    return ok;
+                }
+                catch
+                {
+                    tran.Rollback();
+                    throw;
+                }
+                finally
+                {
+                    tran = null;
+                }
+            }
+        }
+
+        #region 項目
+
+        public string getFieldString(string fieldId)
+        {
+            Control c = thisForm.getControl(fieldId);
+            if (c is BaseTextBox) return ((BaseTextBox)c).Value;
+            if (c is CheckBox) return ((CheckBox)c).Checked ? "1" : "0";
+            return c == null ? "" : c.Text;
+        }
+
+        public void setFieldString(string fieldId, string value)
+        {
+            Control c = thisForm.getControl(fieldId);
+            if (c is BaseTextBox) ((BaseTextBox)c).Value = value;
+            else if (c is CheckBox) ((CheckBox)c).Checked = value == "1";
+            else if (c != null) c.Text = value;
+        }
+
+        protected bool getFieldVisible(string fieldId)
+        {
+            Control c = thisForm.getControl(fieldId);
+            return c != null && c.Visible;
+        }
+
+        protected void setFieldVisible(string fieldId, bool visible)
+        {
+            Control c = thisForm.getControl(fieldId);
+            if (c != null) c.Visible = visible;
+        }
+
+        protected void setFieldEnabled(string fieldId, bool enabled)
+        {
+            Control c = thisForm.getControl(fieldId);
+            if (c != null) c.Enabled = enabled;
+        }
+
+        public void focusField(string fieldId)
+        {
+            Control c = thisForm.getControl(fieldId);
+            if (c != null) c.Focus();
+        }
+
+        /// <summary>フォーカスを移し、selectAll なら文字を全選択します。</summary>
+        public void focusField(string fieldId, bool selectAll)
+        {
+            focusField(fieldId);
+            TextBox box = thisForm.getControl(fieldId) as TextBox;
+            if (box != null && selectAll) box.SelectAll();
+        }
+
+        #endregion
+
+        #region セッション
+
+        protected string getSessionString(string key)
+        {
+            return Convert.ToString(localSession.ContainsKey(key) ? localSession[key] : SessionUtil.values[key]);
+        }
+
+        protected void setSessionLocalString(string key, string value)
+        {
+            localSession[key] = value;
+        }
+
+        protected string getNullString(object value)
+        {
+            return value == null ? "" : value.ToString();
+        }
+
+        #endregion
+
+        #region 一覧
+
+        protected BaseGrid getGrid(string listId)
+        {
+            return (BaseGrid)thisForm.getControl(listId);
+        }
+
+        /// <summary>一覧を設定ファイルのSQLで検索し直します。</summary>
+        protected void searchGrid(string listId, bool a, bool b)
+        {
+            BaseGrid grid = getGrid(listId);
+            grid.fill(DbUtil.query(grid.config.SelectSingleNode("select").InnerText, param, tran));
+        }
+
+        /// <summary>設定ファイルの全一覧を検索し直します。</summary>
+        protected void searchGrids(bool a, bool b)
+        {
+            foreach (XmlElement list in config.SelectNodes("//list"))
+            {
+                if (thisForm.getControl(list.GetAttribute("id")) != null) searchGrid(list.GetAttribute("id"), a, b);
+            }
+        }
+
+        /// <summary>行を選択し、current なら現在行にします。</summary>
+        protected void setListSelectRow(string listId, int row, bool current)
+        {
+            BaseGrid grid = getGrid(listId);
+            if (row >= grid.RowCount) return;
+            grid.ClearSelection();
+            grid.Rows[row].Selected = true;
+            foreach (DataGridViewColumn c in grid.Columns)
+            {
+                if (current && c.Visible)
+                {
+                    grid.CurrentCell = grid[c.Index, row];
+                    break;
+                }
+            }
+        }
+
+        /// <summary>セルを現在セルにします。ない行・列、見えない列では何もしません。</summary>
+        protected void setListFieldFocus(string listId, int row, string col)
+        {
+            BaseGrid grid = getGrid(listId);
+            if (row < grid.RowCount && grid.Columns.Contains(col) && grid.Columns[col].Visible) grid.CurrentCell = grid[col, row];
+        }
+
+        /// <summary>現在行の列の値を '/' でつなぎます。現在行がなければ空です。</summary>
+        protected string getListFieldSelectedValue(string listId, string[] cols)
+        {
+            BaseGrid grid = getGrid(listId);
+            if (grid.CurrentRow == null) return "";
+            string[] values = new string[cols.Length];
+            for (int i = 0; i < cols.Length; i++) values[i] = Convert.ToString(grid.CurrentRow.Cells[cols[i]].Value);
+            return string.Join("/", values);
+        }
+
+        /// <summary>編集できる一覧の行追加を切り替えます。</summary>
+        protected void setGridAddMode(bool addMode)
+        {
+            foreach (XmlElement list in config.SelectNodes("//list"))
+            {
+                BaseGrid grid = thisForm.getControl(list.GetAttribute("id")) as BaseGrid;
+                if (grid != null) grid.AllowUserToAddRows = addMode && !grid.ReadOnly;
+            }
+        }
+
+        #endregion
+
+        #region スクリプト
+
+        private string script(string scriptId)
+        {
+            return configSql("//script[@id='" + scriptId + "']");
+        }
+
+        /// <summary>スクリプトの結果の行を列名→値の Hashtable で返します。</summary>
+        protected ArrayList selectScriptList(string scriptId)
+        {
+            ArrayList list = new ArrayList();
+            foreach (DataRow row in DbUtil.query(script(scriptId), param, tran).Rows)
+            {
+                Hashtable values = new Hashtable();
+                foreach (DataColumn c in row.Table.Columns) values[c.ColumnName] = DbUtil.getDbString(row[c]);
+                list.Add(values);
+            }
+            return list;
+        }
+
+        /// <summary>スクリプトの最初の行の列をローカルセッションに入れます。</summary>
+        protected void selectScript(string scriptId)
+        {
+            foreach (Hashtable row in selectScriptList(scriptId))
+            {
+                foreach (DictionaryEntry e in row) setSessionLocalString((string)e.Key, (string)e.Value);
+                return;
+            }
+        }
+
+        /// <summary>登録中のトランザクションでスクリプトを実行します。</summary>
+        protected bool updateScript(string scriptId)
+        {
+            DbUtil.execute(script(scriptId), param, tran);
+            return true;
+        }
+
+        /// <summary>スクリプトを単独で実行してコミットします。</summary>
+        protected bool updateScriptCommit(string scriptId)
+        {
+            return runInTransaction(() => updateScript(scriptId));
+        }
+
+        #endregion
+    }
+
+    /// <summary>
+    /// 登録画面のロジックです。設定ファイルの &lt;header&gt; が一件のレコードを表します。
+    /// </summary>
+    public class BaseEntryLogic : BaseSimpleLogic
+    {
+        public BaseEntryLogic(BaseEntryForm _thisForm) : base(_thisForm)
+        {
+        }
+
+        private XmlElement header
+        {
+            get { return (XmlElement)config.SelectSingleNode("//header"); }
+        }
+
+        /// <summary>
+        /// 一覧の列を作り、キー項目の検証で KeyValidated を起こします。
+        /// initValues があれば修正モードでその項目を入れて検索します。
+        /// </summary>
+        public void init()
+        {
+            foreach (XmlElement list in config.SelectNodes("//list"))
+            {
+                BaseGrid grid = thisForm.getControl(list.GetAttribute("id")) as BaseGrid;
+                if (grid != null) grid.setupColumns(list);
+            }
+            foreach (string key in header.GetAttribute("keys").Split(','))
+            {
+                thisForm.getControl(key).Validated += thisForm.raiseKeyValidated;
+            }
+            if (thisForm.initValues != null)
+            {
+                modeRef(EntryInf.REFMODE.UPDATE);
+                foreach (DictionaryEntry e in thisForm.initValues) setFieldString((string)e.Key, Convert.ToString(e.Value));
+                search();
+            }
+        }
+
+        /// <summary>処理区分を切り替えます。ヘッダは未参照になります。</summary>
+        public void modeRef(EntryInf.REFMODE mode)
+        {
+            thisForm.refMode = mode;
+            thisForm.entryMode = EntryInf.MODE.NONE;
+            beginEntryNone();
+        }
+
+        /// <summary>新規入力を始めます。ヘッダ項目を既定値に戻します。</summary>
+        protected void modeNew()
+        {
+            thisForm.entryMode = EntryInf.MODE.INSERT;
+            foreach (string field in header.GetAttribute("fields").Split(','))
+            {
+                BaseTextBox box = thisForm.getControl(field) as BaseTextBox;
+                setFieldString(field, box != null && box.DefaultValue != null ? box.DefaultValue : "");
+            }
+            beginEntryNew();
+        }
+
+        /// <summary>ヘッダを検索し、見つかれば更新状態にします。</summary>
+        public void search()
+        {
+            if (!searchRefMode()) return;
+            thisForm.entryMode = EntryInf.MODE.UPDATE;
+            beginEntryUpd();
+        }
+
+        /// <summary>ヘッダを読み、列名と同じ名前の項目に入れます。</summary>
+        protected bool searchHeader()
+        {
+            DataTable table = DbUtil.query(configSql("//header/select"), headerParam, tran);
+            if (table.Rows.Count == 0) return false;
+            foreach (DataColumn c in table.Columns) setFieldString(c.ColumnName, DbUtil.getDbString(table.Rows[0][c]));
+            return true;
+        }
+
+        /// <summary>
+        /// 登録します。checkPrepareSave(skipCheck でなければ)、registMsgId の確認(confirm なら)の後、
+        /// 一つのトランザクションでヘッダの insert/update と updateCustom を行います。
+        /// reload なら更新後にヘッダと一覧を読み直します。
+        /// </summary>
+        public bool regist(bool skipCheck, bool confirm, bool reload)
+        {
+            if (!skipCheck && !checkPrepareSave()) return false;
+            if (confirm && MessageUtil.showMessage(registMsgId) != DialogResult.OK) return false;
+            bool update = thisForm.entryMode == EntryInf.MODE.UPDATE;
+            if (!runInTransaction(() => saveHeader(update ? "update" : "insert") && updateCustom())) return false;
+            if (reload && update && searchHeader()) searchGrids(true, true);
+            return true;
+        }
+
+        /// <summary>ヘッダの SQL(insert/update/delete)を実行します。</summary>
+        protected virtual bool saveHeader(string statement)
+        {
+            DbUtil.execute(configSql("//header/" + statement), headerParam, tran);
+            return true;
+        }
+
+        /// <summary>HMSVCOMN_13 の確認(confirm なら)の後、ヘッダを削除します。</summary>
+        public bool delete(bool confirm, bool silent)
+        {
+            if (confirm && MessageUtil.showMessage("HMSVCOMN_13") != DialogResult.OK) return false;
+            return runInTransaction(() => deleteCustom() && saveHeader("delete"));
+        }
+
+        public void end()
+        {
+            thisForm.Close();
+        }
+
+        /// <summary>項目の検索画面を開きます。</summary>
+        public void searchItem(string objectId, string searchId)
+        {
+            Form form = getSearchForm(searchId) as Form;
+            if (form != null) form.ShowDialog(thisForm);
+        }
+
+        protected virtual string registMsgId
+        {
+            get { return "HMSVCOMN_07"; }
+        }
+
+        protected virtual void beginEntryNew() { }
+
+        protected virtual void beginEntryNone() { }
+
+        protected virtual void beginEntryUpd() { }
+
+        protected virtual bool searchRefMode()
+        {
+            if (!searchHeader()) return false;
+            searchGrids(true, true);
+            return true;
+        }
+
+        protected virtual bool checkPrepareSave()
+        {
+            return true;
+        }
+
+        protected virtual ISearchForm getSearchForm(string procId)
+        {
+            return null;
+        }
+
+        protected virtual bool updateCustom()
+        {
+            return true;
+        }
+
+        protected virtual bool deleteCustom()
+        {
+            return true;
+        }
+    }
+}

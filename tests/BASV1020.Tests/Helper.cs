@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using torrelio;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BASV1020.Tests
+{
+    /// <summary>
+    /// Gives each test a fresh database made from db/schema.sql and db/seed.sql, a signed-in session, and
+    /// answers the message boxes, recording their ids.
+    /// </summary>
+    public abstract class ScreenTest : IDisposable
+    {
+        private static bool template;
+        protected readonly List<string> messages = new List<string>();
+        protected DialogResult answer = DialogResult.OK;
+
+        protected ScreenTest()
+        {
+            if (!template)
+            {
+                psql("postgres", "drop database if exists torrelio_tmpl with (force)", "create database torrelio_tmpl");
+                string db = Path.Combine(root(), "db");
+                psql("torrelio_tmpl", File.ReadAllText(Path.Combine(db, "schema.sql")), File.ReadAllText(Path.Combine(db, "seed.sql")));
+                template = true;
+            }
+            psql("postgres", "drop database if exists torrelio_test with (force)", "create database torrelio_test template torrelio_tmpl");
+            DbUtil.connectionString = "Host=127.0.0.1;Username=torrelio;Password=torrelio;Database=torrelio_test;Pooling=false";
+            SessionUtil.values.Clear();
+            SessionUtil.values["login_id"] = "tester";
+            SessionUtil.values["login_auth"] = "1";
+            SessionUtil.values["login_eig_cd"] = "01";
+            SessionUtil.values["s_id"] = Guid.NewGuid().ToString("N");
+            MessageUtil.show = (text, id, buttons) => { messages.Add(id); return answer; };
+        }
+
+        public virtual void Dispose()
+        {
+            List<Form> forms = new List<Form>();
+            foreach (Form f in Application.OpenForms) forms.Add(f);
+            foreach (Form f in forms) f.Dispose();
+        }
+
+        private static string root()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "db"))) dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            return dir;
+        }
+
+        /// <summary>Runs each command through psql as the project's role, stopping at the first error.</summary>
+        private static void psql(string database, params string[] commands)
+        {
+            foreach (string sql in commands)
+            {
+                ProcessStartInfo info = new ProcessStartInfo("psql", "-v ON_ERROR_STOP=1 -q -h 127.0.0.1 -U torrelio -d " + database)
+                {
+                    UseShellExecute = false, RedirectStandardInput = true, RedirectStandardError = true
+                };
+                info.EnvironmentVariables["PGPASSWORD"] = "torrelio";
+                using (Process p = Process.Start(info))
+                {
+                    p.StandardInput.Write(sql);
+                    p.StandardInput.Close();
+                    string err = p.StandardError.ReadToEnd();
+                    p.WaitForExit();
+                    if (p.ExitCode != 0) throw new Exception(err);
+                }
+            }
+        }
+
+        /// <summary>Rows of a query on the test database.</summary>
+        protected static DataTable query(string sql)
+        {
+            return DbUtil.query(sql, name => null, null);
+        }
+
+        protected static T open<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        protected static void set(BaseForm form, string name, string value)
+        {
+            ((TextBox)form.getControl(name)).Text = value;
+        }
+
+        protected static string get(BaseForm form, string name)
+        {
+            return form.getControl(name).Text;
+        }
+
+        protected static void press(BaseForm form, string button)
+        {
+            ((Button)form.getControl(button)).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Double-clicks a row of a list, as the user does.</summary>
+        protected static void doubleClick(BaseGrid g, int row)
+        {
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(g, new object[] { new DataGridViewCellEventArgs(0, row) });
+            Application.DoEvents();
+        }
+
+        /// <summary>Leaves a field: raises its Validated event as focus moving away does.</summary>
+        protected static void leave(BaseForm form, string name)
+        {
+            typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form.getControl(name), new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Presses a key on the form, as the keyboard does.</summary>
+        protected static bool key(BaseForm form, Keys keys)
+        {
+            Message msg = new Message();
+            object[] args = { msg, keys };
+            return (bool)typeof(BaseForm).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        protected static BaseGrid grid(BaseForm form, string name)
+        {
+            return (BaseGrid)form.getControl(name);
+        }
+    }
+}

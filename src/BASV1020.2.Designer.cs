@@ -1,15 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using com.lorvolio.hms.hms01v1.lib;
-using com.lorvolio.hms.hms01v1.lib.controller;
-using com.lorvolio.hms.hms01v1.lib.document;
-using com.lorvolio.hms.hms01v1.lib.hms;
-using com.lorvolio.hms.hms01v1.lib.visual;
-using com.lorvolio.hms.hms01v1.base_v1.BaseTools;
 
-using ControlUtil;
-using ComMan;
 
 
 namespace torrelio

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using hmscommon;
-using hms.common;
 
 
 namespace torrelio
@@ -16,7 +14,7 @@ namespace torrelio
         private void InitializeComponentPart10() {
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
-			this.lbl_listCount_5.TextKind = hmscommon.ControlUtil.TextKinds.None;
+			this.lbl_listCount_5.TextKind = torrelio.ControlUtil.TextKinds.None;
 			this.lbl_listCount_5.Value = "0";
 			this.baseLabel81.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.baseLabel81.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -30,7 +28,7 @@ namespace torrelio
 			this.baseLabel81.TabIndex = 10319;
 			this.baseLabel81.Text = "件";
 			this.baseLabel81.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.baseLabel81.TextKind = hmscommon.ControlUtil.TextKinds.None;
+			this.baseLabel81.TextKind = torrelio.ControlUtil.TextKinds.None;
 			this.baseLabel81.Value = "件";
 			this.grdList_doc.AllowBlank = false;
 			this.grdList_doc.AllowDrop = true;
@@ -144,7 +142,7 @@ namespace torrelio
 			this.baseLabel67.Size = new System.Drawing.Size(23, 15);
 			this.baseLabel67.TabIndex = 10407;
 			this.baseLabel67.Text = "～";
-			this.baseLabel67.TextKind = hmscommon.ControlUtil.TextKinds.None;
+			this.baseLabel67.TextKind = torrelio.ControlUtil.TextKinds.None;
 			this.baseLabel67.Value = "～";
 			this.baseLabel67.Visible = false;
 			// 
@@ -187,7 +185,7 @@ namespace torrelio
 			this.frm_ymd.Size = new System.Drawing.Size(90, 22);
 			this.frm_ymd.StaticMode = false;
 			this.frm_ymd.TabIndex = 10405;
-			this.frm_ymd.TextKind = hmscommon.ControlUtil.TextKinds.Date;
+			this.frm_ymd.TextKind = torrelio.ControlUtil.TextKinds.Date;
 			this.frm_ymd.ToUpper = false;
 			this.frm_ymd.Value = "";
 			this.frm_ymd.Visible = false;
@@ -246,7 +244,7 @@ namespace torrelio
 			this.to_ymd.Size = new System.Drawing.Size(90, 22);
 			this.to_ymd.StaticMode = false;
 			this.to_ymd.TabIndex = 10402;
-			this.to_ymd.TextKind = hmscommon.ControlUtil.TextKinds.Date;
+			this.to_ymd.TextKind = torrelio.ControlUtil.TextKinds.Date;
 			this.to_ymd.ToUpper = false;
 			this.to_ymd.Value = "";
 			this.to_ymd.Visible = false;
@@ -292,7 +290,7 @@ namespace torrelio
 			this.baseLabel66.Size = new System.Drawing.Size(55, 15);
 			this.baseLabel66.TabIndex = 10403;
 			this.baseLabel66.Text = "指定日";
-			this.baseLabel66.TextKind = hmscommon.ControlUtil.TextKinds.None;
+			this.baseLabel66.TextKind = torrelio.ControlUtil.TextKinds.None;
 			this.baseLabel66.Value = "指定日";
 			this.baseLabel66.Visible = false;
 			// 
@@ -441,7 +439,7 @@ namespace torrelio
 			this.sei_cd.StaticMode = false;
 			this.sei_cd.TabIndex = 13;
 			this.sei_cd.Text = "123456";
-			this.sei_cd.TextKind = hmscommon.ControlUtil.TextKinds.TokCD;
+			this.sei_cd.TextKind = torrelio.ControlUtil.TextKinds.TokCD;
 			this.sei_cd.ToUpper = false;
 			this.sei_cd.Value = "123456";
 			// 
@@ -458,7 +456,7 @@ namespace torrelio
 			this.sei_cd_lbl.Size = new System.Drawing.Size(55, 15);
 			this.sei_cd_lbl.TabIndex = 10301;
 			this.sei_cd_lbl.Text = "請求先";
-			this.sei_cd_lbl.TextKind = hmscommon.ControlUtil.TextKinds.None;
+			this.sei_cd_lbl.TextKind = torrelio.ControlUtil.TextKinds.None;
 			this.sei_cd_lbl.Value = "請求先";
 			// 
 			// sei_nm
@@ -502,7 +500,7 @@ namespace torrelio
 			this.sei_nm.StaticMode = false;
 			this.sei_nm.TabIndex = 10408;
 			this.sei_nm.Text = "12345678,%AA-BB%";
-			this.sei_nm.TextKind = hmscommon.ControlUtil.TextKinds.TokName;
+			this.sei_nm.TextKind = torrelio.ControlUtil.TextKinds.TokName;
 			this.sei_nm.ToUpper = false;
 			this.sei_nm.Value = "12345678,%AA-BB%";
 			// 
@@ -545,7 +543,7 @@ namespace torrelio
 			this.eig_cd.StaticMode = false;
 			this.eig_cd.TabIndex = 12;
 			this.eig_cd.Text = "999";
-			this.eig_cd.TextKind = hmscommon.ControlUtil.TextKinds.TokCD;
+			this.eig_cd.TextKind = torrelio.ControlUtil.TextKinds.TokCD;
 			this.eig_cd.ToUpper = false;
 			this.eig_cd.Value = "999";
 			this.eig_cd.Visible = false;
@@ -592,7 +590,7 @@ namespace torrelio
 			this.eig_nm.TabIndex = 10431;
 			this.eig_nm.TabStop = false;
 			this.eig_nm.Text = "あああああ";
-			this.eig_nm.TextKind = hmscommon.ControlUtil.TextKinds.None;
+			this.eig_nm.TextKind = torrelio.ControlUtil.TextKinds.None;
 			this.eig_nm.ToUpper = false;
 			this.eig_nm.Value = "あああああ";
 			this.eig_nm.Visible = false;
@@ -610,7 +608,7 @@ namespace torrelio
 			this.baseLabel91.Size = new System.Drawing.Size(55, 15);
 			this.baseLabel91.TabIndex = 10430;
 			this.baseLabel91.Text = "営業所";
-			this.baseLabel91.TextKind = hmscommon.ControlUtil.TextKinds.None;
+			this.baseLabel91.TextKind = torrelio.ControlUtil.TextKinds.None;
 			this.baseLabel91.Value = "営業所";
 			this.baseLabel91.Visible = false;
 			// 
@@ -669,7 +667,7 @@ namespace torrelio
 			this.reg_kbn.StaticMode = false;
 			this.reg_kbn.TabIndex = 11;
 			this.reg_kbn.Text = "999";
-			this.reg_kbn.TextKind = hmscommon.ControlUtil.TextKinds.TokCD;
+			this.reg_kbn.TextKind = torrelio.ControlUtil.TextKinds.TokCD;
 			this.reg_kbn.ToUpper = false;
 			this.reg_kbn.Value = "999";
 			this.reg_kbn.Visible = false;
@@ -716,7 +714,7 @@ namespace torrelio
 			this.reg_kbn_nm.TabIndex = 10435;
 			this.reg_kbn_nm.TabStop = false;
 			this.reg_kbn_nm.Text = "あああああ";
-			this.reg_kbn_nm.TextKind = hmscommon.ControlUtil.TextKinds.None;
+			this.reg_kbn_nm.TextKind = torrelio.ControlUtil.TextKinds.None;
 			this.reg_kbn_nm.ToUpper = false;
 			this.reg_kbn_nm.Value = "あああああ";
 			this.reg_kbn_nm.Visible = false;
@@ -734,7 +732,7 @@ namespace torrelio
 			this.baseLabel13.Size = new System.Drawing.Size(39, 15);
 			this.baseLabel13.TabIndex = 10434;
 			this.baseLabel13.Text = "登録";
-			this.baseLabel13.TextKind = hmscommon.ControlUtil.TextKinds.None;
+			this.baseLabel13.TextKind = torrelio.ControlUtil.TextKinds.None;
 			this.baseLabel13.Value = "登録";
 			this.baseLabel13.Visible = false;
 			// 

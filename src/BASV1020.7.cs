@@ -1,9 +1,3 @@
-using torrelio.LIBV020;
-using torrelio.WFS3100;
-using torrelio.BASW107;
-using torrelio.HSV000;
-using torrelio.BAS000;
-using M06001;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using hmsCommon;
 
 namespace torrelio {
     public partial class BASV1020 : RegistMainteForm {

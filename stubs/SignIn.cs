@@ -13,7 +13,7 @@ namespace torrelio
             {
                 SessionUtil.values[key] = ConfigurationManager.AppSettings[key];
             }
-            SessionUtil.values["s_id"] = Guid.NewGuid().ToString("N");
+            SessionUtil.values["s_id"] = DateTime.Now.Ticks.ToString();
         }
     }
 }

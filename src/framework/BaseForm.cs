@@ -42,11 +42,40 @@ namespace torrelio
         /// <summary>呼出し元から渡される初期値です。</summary>
         public Hashtable initValues;
 
+        /// <summary>名前→部品です。初めて使うときに作るので、画面から外したタブの部品も含みます。</summary>
+        private Hashtable controls;
+
         /// <summary>名前で部品を探します。ない名前には null を返します。</summary>
         public Control getControl(string name)
         {
-            Control[] found = Controls.Find(name, true);
-            return found.Length > 0 ? found[0] : null;
+            return (Control)registry[name];
+        }
+
+        internal ICollection allControls
+        {
+            get { return registry.Values; }
+        }
+
+        private Hashtable registry
+        {
+            get
+            {
+                if (controls == null)
+                {
+                    controls = new Hashtable();
+                    register(this);
+                }
+                return controls;
+            }
+        }
+
+        private void register(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c.Name != "" && !controls.ContainsKey(c.Name)) controls[c.Name] = c;
+                register(c);
+            }
         }
 
         /// <summary>例外を利用者に表示します。この処理自体は例外を出しません。</summary>
@@ -110,4 +139,12 @@ namespace torrelio
     }
 
     public interface ISearchForm { }
+
+    /// <summary>GroupId でまとめて表示を切り替えられる部品です。</summary>
+    public interface IGroupMember
+    {
+        string GroupId { get; }
+    }
+
+    public class RegistStdForm : BaseEntryForm { }
 }

@@ -78,6 +78,34 @@ namespace torrelio
             if (SelectRow != null) SelectRow(this, new SelectRowEventArgs());
         }
 
+        public string getCellString(object cellValue)
+        {
+            return DbUtil.getDbString(cellValue);
+        }
+
+        /// <summary>チェック列のセルの値がチェックありかどうかです。</summary>
+        public bool getCellChecked(object cellValue)
+        {
+            return cellValue is bool ? (bool)cellValue : "1".Equals(cellValue);
+        }
+
+        /// <summary>イベントの起きた(現在の)行の番号です。</summary>
+        public int getEventRowNo()
+        {
+            return CurrentCellAddress.Y;
+        }
+
+        public void setBackColor(DataGridViewRow row, string colName, Color color)
+        {
+            row.Cells[colName].Style.BackColor = color;
+        }
+
+        /// <summary>列の数値の表示形式を設定します(例: f1 は小数 1 桁)。</summary>
+        public void settingColType(string colName, string formatName)
+        {
+            Columns[colName].DefaultCellStyle.Format = formatName.ToUpper();
+        }
+
         /// <summary>設定ファイルの列定義で列を作り直します。</summary>
         internal void setupColumns(XmlElement list)
         {

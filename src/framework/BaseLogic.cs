@@ -77,6 +77,12 @@ namespace torrelio
             }
         }
 
+        /// <summary>画面です(共通部品から使います)。</summary>
+        internal BaseEntryForm form
+        {
+            get { return thisForm; }
+        }
+
         #region 項目
 
         public string getFieldString(string fieldId)
@@ -127,6 +133,104 @@ namespace torrelio
             if (box != null && selectAll) box.SelectAll();
         }
 
+        /// <summary>GroupId が groupId の部品をすべて表示・非表示にします。</summary>
+        protected void setGroupVisible(string groupId, bool visible)
+        {
+            foreach (Control c in thisForm.allControls)
+            {
+                IGroupMember member = c as IGroupMember;
+                if (member != null && member.GroupId == groupId) c.Visible = visible;
+            }
+        }
+
+        /// <summary>
+        /// 必須項目が入力されているか調べます。includeReadOnly でなければ読取専用・使用不可の項目は調べません。
+        /// 空の項目があれば HMSVCOMN_03 を表示してフォーカスを移し、false を返します。
+        /// </summary>
+        protected bool checkNeedItems(string[] fieldIds, bool includeReadOnly)
+        {
+            foreach (string id in fieldIds)
+            {
+                Control c = thisForm.getControl(id.Trim());
+                if (c == null || !c.Visible) continue;
+                TextBox box = c as TextBox;
+                if (!includeReadOnly && (!c.Enabled || (box != null && box.ReadOnly))) continue;
+                if (getFieldString(c.Name).Trim() != "") continue;
+                BaseTextBox baseBox = c as BaseTextBox;
+                MessageUtil.showMessage("HMSVCOMN_03", new string[] { baseBox != null && !string.IsNullOrEmpty(baseBox.FieldTitle) ? baseBox.FieldTitle : c.Name });
+                focusField(c.Name);
+                return false;
+            }
+            return true;
+        }
+
+        protected bool checkNeedItems(string[] fieldIds)
+        {
+            return checkNeedItems(fieldIds, false);
+        }
+
+        protected void cursorWait(Control form)
+        {
+            form.Cursor = Cursors.WaitCursor;
+        }
+
+        protected void cursorNormal(Control form)
+        {
+            form.Cursor = Cursors.Default;
+        }
+
+        protected void showModal(Form form)
+        {
+            form.ShowDialog(thisForm);
+        }
+
+        /// <summary>項目の検索画面を返します。各画面で上書きします。</summary>
+        protected virtual ISearchForm getSearchForm(string procId)
+        {
+            return null;
+        }
+
+        /// <summary>項目の検索画面で選んだ行の値を項目に入れます。</summary>
+        public void searchItem(string objectId, string searchId)
+        {
+            BaseSearchForm form = getSearchForm(searchId) as BaseSearchForm;
+            if (form == null) return;
+            showModal(form);
+            if (form.selectedRow != null) setFieldString(objectId, form.selectedRow[form.keyField] as string);
+        }
+
+        #endregion
+
+        #region 日付・文字
+
+        protected string getNowDate()
+        {
+            return DateTime.Today.ToString("yyyy/MM/dd");
+        }
+
+        protected string getAddDate(string ymd, int days)
+        {
+            return DateTime.Parse(ymd).AddDays(days).ToString("yyyy/MM/dd");
+        }
+
+        protected bool isNumeric(string s)
+        {
+            decimal d;
+            return decimal.TryParse(s, out d);
+        }
+
+        /// <summary>空なら SQL の null、そうでなければそのままです。</summary>
+        protected string sqlNullValue(string s)
+        {
+            return string.IsNullOrEmpty(s) ? "null" : s;
+        }
+
+        /// <summary>SQL の文字列リテラルにします。</summary>
+        protected string sqlString(string s)
+        {
+            return "'" + s.Replace("'", "''") + "'";
+        }
+
         #endregion
 
         #region セッション
@@ -159,6 +263,7 @@ namespace torrelio
         protected void searchGrid(string listId, bool a, bool b)
         {
             BaseGrid grid = getGrid(listId);
+            if (grid == null || grid.config == null) return;
             grid.fill(DbUtil.query(grid.config.SelectSingleNode("select").InnerText, param, tran));
         }
 
@@ -203,6 +308,37 @@ namespace torrelio
             string[] values = new string[cols.Length];
             for (int i = 0; i < cols.Length; i++) values[i] = Convert.ToString(grid.CurrentRow.Cells[cols[i]].Value);
             return string.Join("/", values);
+        }
+
+        protected void setListColVisible(string listId, string[] cols, bool visible, bool output)
+        {
+            BaseGrid grid = getGrid(listId);
+            foreach (string col in cols) grid.Columns[col].Visible = visible;
+        }
+
+        /// <summary>選択行を削除します。confirm なら HMSVCOMN_13 で確認します。</summary>
+        public bool deleteSelectedRow(string listId, bool confirm)
+        {
+            BaseGrid grid = getGrid(listId);
+            if (grid.SelectedRows.Count == 0 && grid.CurrentRow == null) return false;
+            if (confirm && MessageUtil.showMessage("HMSVCOMN_13") != DialogResult.OK) return false;
+            ArrayList rows = new ArrayList(grid.SelectedRows);
+            if (rows.Count == 0) rows.Add(grid.CurrentRow);
+            foreach (DataGridViewRow row in rows)
+            {
+                if (!row.IsNewRow) grid.Rows.Remove(row);
+            }
+            return true;
+        }
+
+        /// <summary>一覧のセルの項目検索です。検索画面で選んだ行の値をそのセルに入れます。</summary>
+        public void searchGridItem(string fieldId, string colId, string searchId, string eventId)
+        {
+            BaseGrid grid = getGrid(fieldId);
+            BaseSearchForm form = getSearchForm(colId) as BaseSearchForm;
+            if (form == null || grid.CurrentRow == null) return;
+            showModal(form);
+            if (form.selectedRow != null) grid.CurrentRow.Cells[colId].Value = form.selectedRow[form.keyField];
         }
 
         /// <summary>編集できる一覧の行追加を切り替えます。</summary>
@@ -260,6 +396,18 @@ namespace torrelio
             return runInTransaction(() => updateScript(scriptId));
         }
 
+        /// <summary>スクリプトを単独で実行してコミットします。param(":名前" → 値)を先に見ます。</summary>
+        protected bool updateScriptCommit(string scriptId, Hashtable param)
+        {
+            return executeCommit(script(scriptId), param);
+        }
+
+        /// <summary>SQL を単独で実行してコミットします。param(":名前" → 値)を先に見ます。</summary>
+        protected bool executeCommit(string sql, Hashtable param)
+        {
+            return runInTransaction(() => DbUtil.execute(sql, name => param.ContainsKey(":" + name) ? param[":" + name] : this.param(name), tran) >= 0);
+        }
+
         #endregion
     }
 
@@ -272,16 +420,28 @@ namespace torrelio
         {
         }
 
-        private XmlElement header
+        protected XmlElement header
         {
             get { return (XmlElement)config.SelectSingleNode("//header"); }
         }
 
+        /// <summary>ヘッダの項目名です。</summary>
+        protected string[] headerFields
+        {
+            get { return header.GetAttribute("fields").Split(','); }
+        }
+
         /// <summary>
-        /// 一覧の列を作り、キー項目の検証で KeyValidated を起こします。
-        /// initValues があれば修正モードでその項目を入れて検索します。
+        /// 画面を準備し、initValues があれば修正モードでその項目を入れて検索します。
         /// </summary>
         public void init()
+        {
+            setupForm();
+            if (thisForm.initValues != null) loadInitValues();
+        }
+
+        /// <summary>一覧の列を作り、キー項目の検証で KeyValidated を起こします。</summary>
+        protected void setupForm()
         {
             foreach (XmlElement list in config.SelectNodes("//list"))
             {
@@ -292,12 +452,14 @@ namespace torrelio
             {
                 thisForm.getControl(key).Validated += thisForm.raiseKeyValidated;
             }
-            if (thisForm.initValues != null)
-            {
-                modeRef(EntryInf.REFMODE.UPDATE);
-                foreach (DictionaryEntry e in thisForm.initValues) setFieldString((string)e.Key, Convert.ToString(e.Value));
-                search();
-            }
+        }
+
+        /// <summary>修正モードで initValues の項目を入れて検索します。</summary>
+        protected void loadInitValues()
+        {
+            modeRef(EntryInf.REFMODE.UPDATE);
+            foreach (DictionaryEntry e in thisForm.initValues) setFieldString((string)e.Key, Convert.ToString(e.Value));
+            search();
         }
 
         /// <summary>処理区分を切り替えます。ヘッダは未参照になります。</summary>
@@ -312,7 +474,7 @@ namespace torrelio
         protected void modeNew()
         {
             thisForm.entryMode = EntryInf.MODE.INSERT;
-            foreach (string field in header.GetAttribute("fields").Split(','))
+            foreach (string field in headerFields)
             {
                 BaseTextBox box = thisForm.getControl(field) as BaseTextBox;
                 setFieldString(field, box != null && box.DefaultValue != null ? box.DefaultValue : "");
@@ -371,11 +533,22 @@ namespace torrelio
             thisForm.Close();
         }
 
-        /// <summary>項目の検索画面を開きます。</summary>
-        public void searchItem(string objectId, string searchId)
+        /// <summary>検索画面で選んだ行の keyField を入れて、そのレコードを読みます。</summary>
+        protected void searchLoadKey(BaseSearchForm form, string keyField)
         {
-            Form form = getSearchForm(searchId) as Form;
-            if (form != null) form.ShowDialog(thisForm);
+            searchWithParams(form, new string[0], keyField);
+        }
+
+        /// <summary>paramFields の値を検索条件に渡した検索画面で選んだ行の keyField を入れて、そのレコードを読みます。</summary>
+        protected void searchWithParams(BaseSearchForm form, string[] paramFields, string keyField)
+        {
+            form.initValues = new Hashtable();
+            foreach (string field in paramFields) form.initValues[field] = getFieldString(field);
+            showModal(form);
+            if (form.selectedRow == null) return;
+            modeRef(EntryInf.REFMODE.UPDATE);
+            setFieldString(keyField, (string)form.selectedRow[keyField]);
+            search();
         }
 
         protected virtual string registMsgId
@@ -399,11 +572,6 @@ namespace torrelio
         protected virtual bool checkPrepareSave()
         {
             return true;
-        }
-
-        protected virtual ISearchForm getSearchForm(string procId)
-        {
-            return null;
         }
 
         protected virtual bool updateCustom()

@@ -11,6 +11,17 @@ using Npgsql;
 using NpgsqlTypes;
 
 /// <summary>
+/// システムの色です。
+/// </summary>
+public static class GlobalInf
+{
+    public static System.Drawing.Color getSystemColor(string name)
+    {
+        return System.Drawing.Color.FromName(name);
+    }
+}
+
+/// <summary>
 /// 他の画面をアセンブリ名と画面名から作ります。
 /// </summary>
 public static class AssemblyUtil
@@ -128,7 +139,8 @@ namespace torrelio
                 string name = m.Groups[1].Value;
                 if (cmd.Parameters.Contains(name)) continue;
                 object value = param(name);
-                cmd.Parameters.Add(new NpgsqlParameter(name, value is byte[] ? NpgsqlDbType.Bytea : NpgsqlDbType.Unknown)
+                NpgsqlDbType type = value is byte[] ? NpgsqlDbType.Bytea : value is string[] ? NpgsqlDbType.Array | NpgsqlDbType.Text : NpgsqlDbType.Unknown;
+                cmd.Parameters.Add(new NpgsqlParameter(name, type)
                 {
                     Value = value ?? DBNull.Value
                 });
@@ -139,6 +151,126 @@ namespace torrelio
         public static string getDbString(object value)
         {
             return value == null || value is DBNull ? "" : value.ToString();
+        }
+    }
+
+    /// <summary>
+    /// 汎用コード(m_code: 区分 kbn とコード cd ごとの名称・半角名称・項目1～12)です。
+    /// 区分 99 と 90 はシステムの設定です。
+    /// </summary>
+    public static class CodeUtil
+    {
+        public static string getName(string kbn, string code)
+        {
+            return getValue(kbn, code, "name");
+        }
+
+        public static string getValue(string kbn, string code, string column)
+        {
+            Hashtable row = getObject(kbn, code);
+            return row == null ? "" : (string)row[column];
+        }
+
+        /// <summary>コードの行(列名→値)です。ないコードには null を返します。</summary>
+        public static Hashtable getObject(string kbn, string code)
+        {
+            DataTable table = DbUtil.query("select * from m_code where kbn = :kbn and cd = :cd", name => name == "kbn" ? kbn : code, null);
+            if (table.Rows.Count == 0) return null;
+            Hashtable row = new Hashtable();
+            foreach (DataColumn c in table.Columns) row[c.ColumnName] = DbUtil.getDbString(table.Rows[0][c]);
+            return row;
+        }
+
+        /// <summary>区分のコード(cd)と名称(name)の一覧です。</summary>
+        public static DataTable getList(string kbn)
+        {
+            return DbUtil.query("select cd, name from m_code where kbn = :kbn order by cd", name => kbn, null);
+        }
+    }
+
+    /// <summary>
+    /// 権限(m_auth: 利用者ごとの権限ID)です。
+    /// </summary>
+    public static class AuthUtil
+    {
+        public static bool checkAuth(string id)
+        {
+            return DbUtil.query("select 1 from m_auth where login_id = :login_id and auth_id = :auth_id",
+                name => name == "auth_id" ? id : SessionUtil.values["login_id"], null).Rows.Count > 0;
+        }
+    }
+
+    /// <summary>
+    /// 画面と項目の見出しです。
+    /// </summary>
+    public static class SystemUtil
+    {
+        /// <summary>見出しを「画面ID 画面名」にします。</summary>
+        public static void setFormTitle(Form form)
+        {
+            form.Text = form.Name + " " + form.Text;
+        }
+
+        /// <summary>システム設定(区分 99)の半角名称があれば、それを部品 labelId の見出しにします。</summary>
+        public static void setFieldTitle(BaseSimpleLogic logic, string labelId, string codeOrFieldId)
+        {
+            Control label = logic.form.getControl(labelId);
+            string title = CodeUtil.getValue("99", codeOrFieldId, "han_name");
+            if (label != null && !string.IsNullOrEmpty(title)) label.Text = title;
+        }
+    }
+
+    public static class ImageUtil
+    {
+        /// <summary>画像(バイト列)をファイルに書きます。</summary>
+        public static bool outputImageFile(string fullName, object image)
+        {
+            File.WriteAllBytes(fullName, (byte[])image);
+            return true;
+        }
+    }
+
+    public static class FileUtil
+    {
+        /// <summary>プログラムを起動します。wait なら終わるまで待ちます。</summary>
+        public static void execProcessDirect(string command, string args, bool wait)
+        {
+            using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(command, args))
+            {
+                if (wait) p.WaitForExit();
+            }
+        }
+    }
+
+    /// <summary>
+    /// サーバのスクリプトとのファイルのやり取りです(キーと値は問合せ文字列で渡します)。
+    /// </summary>
+    public static class ServerUtil
+    {
+        public static string gstrServerURL;
+
+        public static string RequestUpload(string script, string[] keys, string[] args, string filePath)
+        {
+            using (System.Net.WebClient client = new System.Net.WebClient())
+            {
+                return System.Text.Encoding.UTF8.GetString(client.UploadFile(url(script, keys, args), filePath));
+            }
+        }
+
+        public static string RequestDownload(string script, string[] keys, string[] args, string savePath)
+        {
+            using (System.Net.WebClient client = new System.Net.WebClient())
+            {
+                client.DownloadFile(url(script, keys, args), savePath);
+                return savePath;
+            }
+        }
+
+        private static string url(string script, string[] keys, string[] args)
+        {
+            string[] pairs = new string[keys.Length];
+            for (int i = 0; i < keys.Length; i++) pairs[i] = Uri.EscapeDataString(keys[i]) + "=" + Uri.EscapeDataString(args[i]);
+            return gstrServerURL + script + "?" + string.Join("&", pairs);
         }
     }
 }

@@ -37,7 +37,7 @@ namespace BASV1020.Tests
             SessionUtil.values["login_id"] = "tester";
             SessionUtil.values["login_auth"] = "1";
             SessionUtil.values["login_eig_cd"] = "01";
-            SessionUtil.values["s_id"] = Guid.NewGuid().ToString("N");
+            SessionUtil.values["s_id"] = DateTime.Now.Ticks.ToString();
             MessageUtil.show = (text, id, buttons) => { messages.Add(id); return answer; };
         }
 

@@ -1,34 +1,107 @@
 -- 得意先マスタ
 create table m_tokui (
-    tok_cd     text primary key check (tok_cd <> ''),
-    tok_nm     text,
-    tok_kana   text,
-    tok_tan    text,
-    zip_no     text,
-    addr1      text,
-    addr2      text,
-    addr3      text,
-    addr4      text,
-    tel_no     text,
-    fax_no     text,
-    mob_no     text,
-    email      text,
-    tori_cond  text,
-    tori_kbn   text,
-    pay_m      text,
-    pay_d      text,
-    shime_dd   text,
-    biko1      text,
-    biko2      text,
-    biko3      text,
-    biko4      text,
-    upd_id     text,
-    upd_time   timestamp default now()
+    tok_cd              text primary key check (tok_cd <> ''),
+    tok_nm              text,
+    tok_nm2             text,
+    tok_kana            text,
+    tok_rnm             text,
+    hojin_nm            text,
+    keisyo              text,
+    tok_tan             text,
+    zip_no              text,
+    addr1               text,
+    addr2               text,
+    addr3               text,
+    addr4               text,
+    tel_no              text,
+    fax_no              text,
+    mob_no              text,
+    email               text,
+    url                 text,
+    add_email           text,
+    add_tel_no          text,
+    add_tok_tan         text,
+    area_cd             text,
+    eig_cd              text,
+    tan_cd              text,
+    reg_kbn             text,
+    sei_cd              text,
+    group_cd            text,
+    sir_cd              text,
+    cat_cd              text,
+    disc_per            text,
+    price_rank          text,
+    tori_cond           text,
+    tori_kbn            text,
+    zei_kbn             text,
+    zei_hasu_kbn        text,
+    zei_calc_kbn        text,
+    kazei_kind          text,
+    pay_m               text,
+    pay_d               text,
+    shime_dd            text,
+    pay_m2              text,
+    pay_d2              text,
+    shime_dd2           text,
+    pay_m3              text,
+    pay_d3              text,
+    shime_dd3           text,
+    furikikan           text,
+    kaisyu_cond         text,
+    kaisyu_site         text,
+    kaisyu_cond2        text,
+    kaisyu_site2        text,
+    tegata_ratio        text,
+    yoshin_gaku         text,
+    cash_limit_gaku     text,
+    biko1               text,
+    biko2               text,
+    biko3               text,
+    biko4               text,
+    ext_attr1           text,
+    ext_attr2           text,
+    reg_no              text,
+    reg_ymd             text,
+    bus_stt_ymd         text,
+    user_pass           text,
+    ec_flg              text,
+    opt1_flg            text,
+    opt2_flg            text,
+    opt3_flg            text,
+    opt4_flg            text,
+    opt5_flg            text,
+    seikyusyo_fuyo_flg  text,
+    seikyusyo_hikae_flg text,
+    syoka_sir_flg       text,
+    ryosyusyo_kbn       text,
+    shitei_nohinsyo     text,
+    betsu_addr_sofu     text,
+    kensyu_kbn          text,
+    kensyu_tokki        text,
+    daihyo_nm           text,
+    daihyo_yaku         text,
+    setsuritsu_ym       text,
+    shihonkin           text,
+    shihonkin_kbn       text,
+    yakuin_su           text,
+    member_su           text,
+    member_su_kbn       text,
+    nensyo              text,
+    kessan_month        text,
+    gyosyu              text,
+    hanbai_hinmoku      text,
+    syuyo_tok           text,
+    syuyo_sir           text,
+    syuyo_kabunushi     text,
+    other_id            text,
+    virtual_account     text,
+    upd_id              text,
+    upd_time            timestamp default now()
 );
 
 -- 送付先マスタ
 create table m_nonyu (
-    tok_cd     text not null references m_tokui on delete cascade,
+    tok_cd     text not null,
     nonyu_no   integer not null,
     nonyu_nm   text,
     nonyu_kana text,
@@ -42,4 +115,80 @@ create table m_nonyu (
     upd_id     text,
     upd_time   timestamp default now(),
     primary key (tok_cd, nonyu_no)
+);
+
+-- 得意先の保存(BASV1020): 項目名と値の配列で行を書き換える。p_mode は insert / update / delete
+create function m_tokui_save(p_mode text, p_names text[], p_values text[]) returns void language plpgsql as $$
+declare
+    r m_tokui;
+begin
+    select * into r from m_tokui where tok_cd = p_values[array_position(p_names, 'tok_cd')];
+    r := json_populate_record(r, json_object(p_names, p_values));
+    delete from m_tokui where tok_cd = r.tok_cd;
+    if p_mode <> 'delete' then
+        r.upd_time := now();
+        insert into m_tokui select r.*;
+    end if;
+end $$;
+
+-- 汎用コード: 区分 kbn とコード cd。区分 99・90 はシステム設定(名称 name が "1" で機能が有効)
+create table m_code (
+    kbn       text not null,
+    cd        text not null,
+    name      text,
+    han_name  text,
+    koumoku1  text, koumoku2  text, koumoku3  text, koumoku4  text, koumoku5  text, koumoku6  text,
+    koumoku7  text, koumoku8  text, koumoku9  text, koumoku10 text, koumoku11 text, koumoku12 text,
+    primary key (kbn, cd)
+);
+
+-- 利用者の権限
+create table m_auth (
+    login_id text not null,
+    auth_id  text not null,
+    primary key (login_id, auth_id)
+);
+
+-- 担当者
+create table m_tanto (
+    tan_cd text primary key,
+    tan_nm text,
+    eig_cd text
+);
+
+-- 仕入先
+create table m_siire (
+    sir_cd text primary key,
+    sir_nm text,
+    sir_kana text,
+    tel_no text
+);
+
+-- 請求
+create table t_seikyu (
+    tok_cd         text not null,
+    seikyu_ymd     date not null,
+    zen_seikyu_ymd date,
+    zen_zan        numeric,
+    nyukin_gaku    numeric,
+    uri_gaku       numeric,
+    zei_gaku       numeric,
+    zeikomi_gaku   numeric,
+    seikyu_zan     numeric,
+    kake_zan       numeric,
+    primary key (tok_cd, seikyu_ymd)
+);
+
+-- 添付ファイルの作業行(セッション s_id ごと)
+create table w_den_atch (
+    s_id       bigint not null,
+    row_no     integer not null,
+    file_name  text,
+    del_flg    text,
+    cre_id     text,
+    cre_time   timestamp,
+    upd_id     text,
+    upd_time   timestamp,
+    file_image bytea,
+    primary key (s_id, row_no)
 );

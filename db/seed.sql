@@ -4,3 +4,17 @@ insert into m_tokui (tok_cd, tok_nm, tok_kana, tok_tan, zip_no, addr1, addr2, te
  ('T0003', '名古屋工業有限会社', 'ナゴヤコウギョウ', '鈴木', '4500002', '愛知県名古屋市中村区名駅', '3-3-3', '052-555-6666', '', '', '現金', '0', '0', '0');
 insert into m_nonyu (tok_cd, nonyu_no, nonyu_nm, nonyu_kana, zip_no, addr1, tel_no) values
  ('T0001', 1, '大阪商事 本社倉庫', 'オオサカショウジホンシャソウコ', '5300001', '大阪府大阪市北区梅田', '06-1111-2299');
+insert into m_code (kbn, cd, name) values
+ ('18', '0', '外税'), ('18', '1', '内税'), ('18', '2', '非課税'),
+ ('08', '0', '通常'), ('08', '1', '運送'),
+ ('10', '0', '当月'), ('10', '1', '翌月'), ('10', '2', '翌々月'),
+ ('79', '01', '本社営業部'), ('79', '02', '大阪支店'),
+ ('0I', '1', '法人'), ('0I', '2', '個人'),
+ ('35', 'A', '建設'), ('35', 'B', '小売'),
+ ('81', '0', '切捨'), ('81', '1', '四捨五入'), ('81', '2', '切上');
+insert into m_tanto (tan_cd, tan_nm, eig_cd) values ('001', '山田太郎', '01'), ('002', '佐藤花子', '02');
+insert into m_siire (sir_cd, sir_nm, sir_kana, tel_no) values ('S001', '関西資材株式会社', 'カンサイシザイ', '06-7777-8888');
+insert into t_seikyu (tok_cd, seikyu_ymd, zen_seikyu_ymd, zen_zan, nyukin_gaku, uri_gaku, zei_gaku, zeikomi_gaku, seikyu_zan, kake_zan) values
+ ('T0001', '2026-10-31', '2026-09-30', 100000, 100000, 200000, 20000, 220000, 220000, 220000),
+ ('T0001', '2026-11-30', '2026-10-31', 220000, 200000, 150000, 15000, 165000, 185000, 185000);
+update m_tokui set tan_cd = '001', zei_kbn = '0', eig_cd = '01' where tok_cd in ('T0001', 'T0002');

@@ -89,6 +89,7 @@ namespace torrelio
         {
             Control c = thisForm.getControl(fieldId);
             if (c is BaseTextBox) return ((BaseTextBox)c).Value;
+            if (c is BaseLabel) return ((BaseLabel)c).Value;
             if (c is CheckBox) return ((CheckBox)c).Checked ? "1" : "0";
             return c == null ? "" : c.Text;
         }
@@ -97,6 +98,7 @@ namespace torrelio
         {
             Control c = thisForm.getControl(fieldId);
             if (c is BaseTextBox) ((BaseTextBox)c).Value = value;
+            else if (c is BaseLabel) ((BaseLabel)c).Value = value;
             else if (c is CheckBox) ((CheckBox)c).Checked = value == "1";
             else if (c != null) c.Text = value;
         }
@@ -263,8 +265,8 @@ namespace torrelio
         protected void searchGrid(string listId, bool a, bool b)
         {
             BaseGrid grid = getGrid(listId);
-            if (grid == null || grid.config == null) return;
-            grid.fill(DbUtil.query(grid.config.SelectSingleNode("select").InnerText, param, tran));
+            XmlNode select = grid == null || grid.config == null ? null : grid.config.SelectSingleNode("select");
+            if (select != null) grid.fill(DbUtil.query(select.InnerText, param, tran));
         }
 
         /// <summary>設定ファイルの全一覧を検索し直します。</summary>

@@ -102,9 +102,10 @@ namespace torrelio
         protected override void OnTextChanged(System.EventArgs e)
         {
             base.OnTextChanged(e);
-            if (NameObject != null && !string.IsNullOrEmpty(CodeKbn) && IsHandleCreated)
+            BaseForm form = FindForm() as BaseForm;
+            if (NameObject != null && !string.IsNullOrEmpty(CodeKbn) && IsHandleCreated && form != null)
             {
-                NameObject.Text = CodeUtil.getName(CodeKbn, Value);
+                NameObject.Text = CodeUtil.getCodeName(form, CodeKbn, Value);
             }
         }
     }
@@ -182,7 +183,7 @@ namespace torrelio
         public string Value
         {
             get { return Convert.ToString(SelectedValue); }
-            set { SelectedValue = value ?? ""; }
+            set { if (DataSource != null) SelectedValue = value ?? ""; }
         }
 
         /// <summary>コード区分のコードを項目にします。</summary>
@@ -192,7 +193,7 @@ namespace torrelio
             if (DataSource != null || string.IsNullOrEmpty(CodeKbn)) return;
             DisplayMember = "name";
             ValueMember = "cd";
-            DataSource = CodeUtil.getList(CodeKbn);
+            DataSource = CodeUtil.getList((BaseForm)FindForm(), CodeKbn);
         }
     }
 }

@@ -39,6 +39,7 @@ namespace torrelio
             btnCopy = headerButton("btnCopy", "ｺﾋﾟｰ", 148, EntryInf.REFMODE.COPY);
             Controls.Add(mode_disp);
             Controls.Add(pnlfooter);
+            KeyValidated += (s, e) => run(logic.searchKey);
         }
 
         private BaseButton footerButton(string name, string text, int left, EventHandler click)
@@ -106,6 +107,14 @@ namespace torrelio
             else modeRef(EntryInf.REFMODE.NEW);
         }
 
+        /// <summary>キー項目を離れたとき、そのレコードがあれば読み込みます。</summary>
+        public void searchKey()
+        {
+            if (DbUtil.query(configSql("//header/select"), headerParam, null).Rows.Count == 0) return;
+            modeRef(EntryInf.REFMODE.UPDATE);
+            search();
+        }
+
         /// <summary>F1: 登録し、読み直します。</summary>
         public void save()
         {
@@ -146,8 +155,10 @@ namespace torrelio
             keepLoaded();
         }
 
+        /// <summary>読み込んだレコードのキーをローカルセッションに入れてから画面を設定します。</summary>
         protected override void beginEntryUpd()
         {
+            foreach (string key in header.GetAttribute("keys").Split(',')) setSessionLocalString(key, getFieldString(key));
             settingForm(true);
             keepLoaded();
         }
@@ -187,7 +198,7 @@ namespace torrelio
             string[] values = new string[headerFields.Length];
             for (int i = 0; i < values.Length; i++) values[i] = getFieldString(headerFields[i]);
             Hashtable args = new Hashtable { { "_mode", statement }, { "_names", headerFields }, { "_values", values } };
-            DbUtil.query("select " + header.GetAttribute("proc") + "(:_mode, :_names, :_values)", name => args[name] ?? param(name), tran);
+            DbUtil.execute("select " + header.GetAttribute("proc") + "(:_mode, :_names, :_values)", name => args[name] ?? param(name), tran);
             return true;
         }
 

@@ -64,7 +64,8 @@ namespace torrelio
             if (!cache.ContainsKey(name))
             {
                 XmlDocument doc = new XmlDocument();
-                doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name + ".Config"));
+                string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name + ".Config");
+                if (File.Exists(path)) doc.Load(path);
                 cache[name] = doc;
             }
             return (XmlDocument)cache[name];
@@ -181,10 +182,25 @@ namespace torrelio
             return row;
         }
 
-        /// <summary>区分のコード(cd)と名称(name)の一覧です。</summary>
-        public static DataTable getList(string kbn)
+        /// <summary>
+        /// 区分のコード(cd)と名称(name)の一覧です。画面の設定ファイルに &lt;code kbn&gt; があればその SQL
+        /// (:name は画面の同名の項目)、なければ汎用コードです。
+        /// </summary>
+        public static DataTable getList(BaseForm form, string kbn)
         {
-            return DbUtil.query("select cd, name from m_code where kbn = :kbn order by cd", name => kbn, null);
+            XmlNode sql = ConfigUtil.load(form.GetType().Name).SelectSingleNode("//code[@kbn='" + kbn + "']");
+            if (sql == null) return DbUtil.query("select cd, name from m_code where kbn = :kbn order by cd", name => kbn, null);
+            return DbUtil.query(sql.InnerText, name => form.getControl(name) == null ? null : form.getControl(name).Text, null);
+        }
+
+        /// <summary>getList の中のコードの名称です。ないコードは空です。</summary>
+        public static string getCodeName(BaseForm form, string kbn, string code)
+        {
+            foreach (DataRow row in getList(form, kbn).Rows)
+            {
+                if (code == DbUtil.getDbString(row["cd"])) return DbUtil.getDbString(row["name"]);
+            }
+            return "";
         }
     }
 

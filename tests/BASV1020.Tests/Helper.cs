@@ -76,6 +76,22 @@ namespace BASV1020.Tests
             }
         }
 
+        /// <summary>Runs SQL on the test database, such as the settings rows of a test.</summary>
+        protected static void execute(string sql)
+        {
+            using (Npgsql.NpgsqlConnection conn = DbUtil.open())
+            using (Npgsql.NpgsqlCommand cmd = new Npgsql.NpgsqlCommand(sql, conn))
+            {
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>Turns system settings (kbn 99) on.</summary>
+        protected static void settings(params string[] codes)
+        {
+            foreach (string cd in codes) execute("insert into m_code (kbn, cd, name) values ('99', '" + cd + "', '1')");
+        }
+
         /// <summary>Rows of a query on the test database.</summary>
         protected static DataTable query(string sql)
         {

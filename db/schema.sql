@@ -192,3 +192,10 @@ create table w_den_atch (
     file_image bytea,
     primary key (s_id, row_no)
 );
+
+-- 商品
+create table m_hin (
+    hin_cd text primary key,
+    hin_nm text,
+    tanka  numeric
+);

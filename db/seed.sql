@@ -18,3 +18,4 @@ insert into t_seikyu (tok_cd, seikyu_ymd, zen_seikyu_ymd, zen_zan, nyukin_gaku, 
  ('T0001', '2026-10-31', '2026-09-30', 100000, 100000, 200000, 20000, 220000, 220000, 220000),
  ('T0001', '2026-11-30', '2026-10-31', 220000, 200000, 150000, 15000, 165000, 185000, 185000);
 update m_tokui set tan_cd = '001', zei_kbn = '0', eig_cd = '01' where tok_cd in ('T0001', 'T0002');
+insert into m_hin (hin_cd, hin_nm, tanka) values ('H001', '鋼板 1.6mm', 1200), ('H002', 'ボルト M10', 30);

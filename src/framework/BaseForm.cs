@@ -39,6 +39,9 @@ namespace torrelio
         public event DispatchEventHandler Dispatch;
         public event KeyValidatedEventHandler KeyValidated;
 
+        /// <summary>モーダル画面を表示する処理です(画面, 親)。</summary>
+        public static Func<Form, IWin32Window, DialogResult> showDialog = (form, owner) => form.ShowDialog(owner);
+
         /// <summary>呼出し元から渡される初期値です。</summary>
         public Hashtable initValues;
 
@@ -102,12 +105,12 @@ namespace torrelio
             if (KeyValidated != null) KeyValidated(this, new KeyValidatedEventArgs());
         }
 
-        internal void raiseItemSearch(string objectId, string searchId)
+        public void raiseItemSearch(string objectId, string searchId)
         {
             if (ItemSearch != null) ItemSearch(this, new ItemSearchEventArgs { ObjectId = objectId, SearchId = searchId });
         }
 
-        internal void raiseDispatch(string[] paramAry)
+        public void raiseDispatch(string[] paramAry)
         {
             if (Dispatch != null) Dispatch(this, new DispatchEventArgs { paramAry = paramAry });
         }

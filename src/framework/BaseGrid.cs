@@ -73,6 +73,29 @@ namespace torrelio
             return base.ProcessDialogKey(keyData);
         }
 
+        /// <summary>現在のセルの検索です。日付の列はカレンダーで選び、その他の列は ItemSearch を起こします。</summary>
+        public void searchCell()
+        {
+            DataGridViewColumn column = Columns[CurrentCell.ColumnIndex];
+            XmlElement col = config == null ? null : (XmlElement)config.SelectSingleNode("col[@name='" + column.Name + "']");
+            if (col != null && col.GetAttribute("kind") == "date")
+            {
+                CalendarForm calendar = new CalendarForm(Convert.ToString(CurrentCell.Value));
+                if (BaseForm.showDialog(calendar, FindForm()) == DialogResult.OK) setCurrentValue(column.Name, calendar.selectedRow["date"]);
+            }
+            else if (ItemSearch != null)
+            {
+                ItemSearch(this, new GridItemSearchEventArgs { FieldId = Name, ColId = column.Name, SearchId = column.Name, EventId = "search" });
+            }
+        }
+
+        /// <summary>現在行のセルに値を入れます。新しい行なら行を追加します。</summary>
+        internal void setCurrentValue(string colName, object value)
+        {
+            DataGridViewRow row = CurrentRow.IsNewRow ? Rows[Rows.Add()] : CurrentRow;
+            row.Cells[colName].Value = value;
+        }
+
         private void raiseSelectRow()
         {
             if (SelectRow != null) SelectRow(this, new SelectRowEventArgs());

@@ -183,7 +183,7 @@ namespace torrelio
 
         protected void showModal(Form form)
         {
-            form.ShowDialog(thisForm);
+            BaseForm.showDialog(form, thisForm);
         }
 
         /// <summary>項目の検索画面を返します。各画面で上書きします。</summary>
@@ -299,7 +299,9 @@ namespace torrelio
         protected void setListFieldFocus(string listId, int row, string col)
         {
             BaseGrid grid = getGrid(listId);
-            if (row < grid.RowCount && grid.Columns.Contains(col) && grid.Columns[col].Visible) grid.CurrentCell = grid[col, row];
+            if (row >= grid.RowCount || !grid.Columns.Contains(col) || !grid.Columns[col].Visible) return;
+            grid.Focus();
+            grid.CurrentCell = grid[col, row];
         }
 
         /// <summary>現在行の列の値を '/' でつなぎます。現在行がなければ空です。</summary>
@@ -340,7 +342,7 @@ namespace torrelio
             BaseSearchForm form = getSearchForm(colId) as BaseSearchForm;
             if (form == null || grid.CurrentRow == null) return;
             showModal(form);
-            if (form.selectedRow != null) grid.CurrentRow.Cells[colId].Value = form.selectedRow[form.keyField];
+            if (form.selectedRow != null) grid.setCurrentValue(colId, form.selectedRow[form.keyField]);
         }
 
         /// <summary>編集できる一覧の行追加を切り替えます。</summary>

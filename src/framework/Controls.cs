@@ -137,6 +137,12 @@ namespace torrelio
     public class SearchButton : BaseButton
     {
         public BaseTextBox LinkObject { get; set; }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            ((BaseForm)FindForm()).raiseItemSearch(LinkObject.Name, LinkObject.SearchId);
+        }
     }
 
     /// <summary>LinkObject のコード区分(CodeKbn)の一覧から選ぶボタンです。</summary>
@@ -145,6 +151,15 @@ namespace torrelio
         public string CodeKbn { get; set; }
         public BaseTextBox LinkObject { get; set; }
         public Control ParentCode { get; set; }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            BaseForm form = (BaseForm)FindForm();
+            CodeListForm list = new CodeListForm(CodeUtil.getList(form, LinkObject.CodeKbn));
+            if (BaseForm.showDialog(list, form) == DialogResult.OK) LinkObject.Value = (string)list.selectedRow["cd"];
+            LinkObject.Focus();
+        }
     }
 
     /// <summary>LinkControl に日付を入れるカレンダーのボタンです。</summary>
@@ -152,6 +167,13 @@ namespace torrelio
     {
         public Control LinkControl { get; set; }
         public Control LinkObject { get; set; }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            CalendarForm calendar = new CalendarForm(LinkControl.Text);
+            if (BaseForm.showDialog(calendar, FindForm()) == DialogResult.OK) LinkControl.Text = (string)calendar.selectedRow["date"];
+        }
     }
 
     /// <summary>チェックボックスです。値はチェックありで "1"、なしで "0" です。</summary>

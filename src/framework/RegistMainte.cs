@@ -40,6 +40,7 @@ namespace torrelio
             Controls.Add(mode_disp);
             Controls.Add(pnlfooter);
             KeyValidated += (s, e) => run(logic.searchKey);
+            ItemSearch += (s, e) => run(() => logic.searchItem(e.ObjectId, e.SearchId));
         }
 
         private BaseButton footerButton(string name, string text, int left, EventHandler click)
@@ -70,11 +71,19 @@ namespace torrelio
             }
         }
 
-        /// <summary>フォーカスのある項目の項目検索(ItemSearch)を起こします。</summary>
+        /// <summary>
+        /// フォーカスのある項目の項目検索(ItemSearch)を起こします。一覧では日付の列はカレンダー、
+        /// その他の列は一覧の ItemSearch です。
+        /// </summary>
         private void searchActive()
         {
-            BaseTextBox box = ActiveControl as BaseTextBox;
-            if (box != null) logic.searchItem(box.Name, box.SearchId);
+            Control active = ActiveControl;
+            while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null) active = ((ContainerControl)active).ActiveControl;
+            if (active is DataGridViewTextBoxEditingControl) active = ((DataGridViewTextBoxEditingControl)active).EditingControlDataGridView;
+            BaseTextBox box = active as BaseTextBox;
+            BaseGrid grid = active as BaseGrid;
+            if (box != null && !string.IsNullOrEmpty(box.SearchId)) raiseItemSearch(box.Name, box.SearchId);
+            if (grid != null && grid.CurrentCell != null) grid.searchCell();
         }
 
         protected override void OnLoad(EventArgs e)

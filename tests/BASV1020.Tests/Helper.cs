@@ -22,6 +22,10 @@ namespace BASV1020.Tests
         protected readonly List<string> messages = new List<string>();
         protected DialogResult answer = DialogResult.OK;
 
+        /// <summary>The screens opened as dialogs, and what the user does in each (by default: closes it).</summary>
+        protected readonly List<Form> dialogs = new List<Form>();
+        protected Func<Form, DialogResult> onDialog = form => DialogResult.Cancel;
+
         protected ScreenTest()
         {
             if (!template)
@@ -39,6 +43,7 @@ namespace BASV1020.Tests
             SessionUtil.values["login_eig_cd"] = "01";
             SessionUtil.values["s_id"] = DateTime.Now.Ticks.ToString();
             MessageUtil.show = (text, id, buttons) => { messages.Add(id); return answer; };
+            BaseForm.showDialog = (form, owner) => { dialogs.Add(form); return onDialog(form); };
         }
 
         public virtual void Dispose()
@@ -142,6 +147,25 @@ namespace BASV1020.Tests
             Message msg = new Message();
             object[] args = { msg, keys };
             return (bool)typeof(BaseForm).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        /// <summary>The user picks a row of a search or code list screen.</summary>
+        protected static Func<Form, DialogResult> pickRow(int row)
+        {
+            return form =>
+            {
+                form.Show();
+                Application.DoEvents();
+                ((BaseSearchForm)form).pick(row);
+                return form.DialogResult;
+            };
+        }
+
+        /// <summary>Clicks a button even where it sits on a tab page that is not shown.</summary>
+        protected static void click(BaseForm form, string button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.getControl(button), new object[] { EventArgs.Empty });
+            Application.DoEvents();
         }
 
         protected static BaseGrid grid(BaseForm form, string name)

@@ -199,3 +199,37 @@ create table m_hin (
     hin_nm text,
     tanka  numeric
 );
+
+-- 伝票(取引区分 tor_kbn_key: 00 見積, 01/02 売上, 03 入金, 04/05 その他, 91 受信, 92 送信添付)
+create table t_den (
+    den_no       text primary key,
+    tor_kbn_key  text not null,
+    den_ymd      date not null,
+    tok_cd       text not null,
+    tan_cd       text,
+    kingaku      numeric,
+    payment_term text,
+    kanri_no     text,
+    mitsumori_no text
+);
+
+-- 伝票明細
+create table t_den_d (
+    den_no  text not null,
+    row_no  integer not null,
+    hin_cd  text,
+    hin_nm  text,
+    suryo   numeric,
+    tanka   numeric,
+    kingaku numeric,
+    primary key (den_no, row_no)
+);
+
+-- 送信した添付ファイル
+create table t_send_atch (
+    send_no    text not null,
+    row_no     integer not null,
+    file_name  text,
+    file_image bytea,
+    primary key (send_no, row_no)
+);

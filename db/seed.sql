@@ -19,3 +19,14 @@ insert into t_seikyu (tok_cd, seikyu_ymd, zen_seikyu_ymd, zen_zan, nyukin_gaku, 
  ('T0001', '2026-11-30', '2026-10-31', 220000, 200000, 150000, 15000, 165000, 185000, 185000);
 update m_tokui set tan_cd = '001', zei_kbn = '0', eig_cd = '01' where tok_cd in ('T0001', 'T0002');
 insert into m_hin (hin_cd, hin_nm, tanka) values ('H001', '鋼板 1.6mm', 1200), ('H002', 'ボルト M10', 30);
+insert into m_code (kbn, cd, name) values
+ ('02', '00', '見積'), ('02', '01', '売上'), ('02', '02', '返品'), ('02', '03', '入金'), ('02', '04', '値引'),
+ ('02', '05', '調整'), ('02', '91', '受信'), ('02', '92', '送信');
+insert into t_den (den_no, tor_kbn_key, den_ymd, tok_cd, tan_cd, kingaku, payment_term, kanri_no, mitsumori_no) values
+ ('D0001', '00', '2026-10-01', 'T0001', '001', 50000, '月末締翌月末払', '', 'M0001'),
+ ('D0002', '01', '2026-10-15', 'T0001', '001', 200000, '月末締翌月末払', 'K01', ''),
+ ('D0003', '03', '2026-11-30', 'T0001', '001', 200000, '', '', ''),
+ ('D0004', '01', '2026-11-20', 'T0001', '002', 150000, '月末締翌月末払', '', '');
+insert into t_den_d (den_no, row_no, hin_cd, hin_nm, suryo, tanka, kingaku) values
+ ('D0002', 1, 'H001', '鋼板 1.6mm', 100, 1200, 120000), ('D0002', 2, 'H002', 'ボルト M10', 2000, 40, 80000),
+ ('D0004', 1, 'H001', '鋼板 1.6mm', 125, 1200, 150000);

@@ -208,6 +208,7 @@ namespace torrelio
             this.grdList_nonyu.TabIndex = 10425;
             this.grdList_nonyu.TabStop = false;
             this.grdList_nonyu.Title = "";
+            this.grdList_nonyu.SelectRow += new BaseGrid.SelectRowEventHandler(this.grdList_nonyu_SelectRow);
             // 
             // dataGridViewTextBoxColumn1
             // 

@@ -713,6 +713,7 @@ namespace torrelio {
             this.grdList_sales.TabIndex = 501;
             this.grdList_sales.TabStop = false;
             this.grdList_sales.Title = "";
+            this.grdList_sales.SelectRow += new torrelio.BaseGrid.SelectRowEventHandler(this.grdList_sales_SelectRow);
             // 
             // dataGridViewTextBoxColumn5
             // 

@@ -94,9 +94,24 @@ namespace torrelio
             return c == null ? "" : c.Text;
         }
 
+        /// <summary>ロジックが項目を設定している間です(その変更では Dispatch を起こしません)。</summary>
+        protected bool settingField;
+
         public void setFieldString(string fieldId, string value)
         {
-            Control c = thisForm.getControl(fieldId);
+            settingField = true;
+            try
+            {
+                setControlValue(thisForm.getControl(fieldId), value);
+            }
+            finally
+            {
+                settingField = false;
+            }
+        }
+
+        private static void setControlValue(Control c, string value)
+        {
             if (c is BaseTextBox) ((BaseTextBox)c).Value = value;
             else if (c is BaseLabel) ((BaseLabel)c).Value = value;
             else if (c is CheckBox) ((CheckBox)c).Checked = value == "1";
@@ -198,7 +213,7 @@ namespace torrelio
             BaseSearchForm form = getSearchForm(searchId) as BaseSearchForm;
             if (form == null) return;
             showModal(form);
-            if (form.selectedRow != null) setFieldString(objectId, form.selectedRow[form.keyField] as string);
+            if (form.selectedRow != null) setControlValue(thisForm.getControl(objectId), form.selectedRow[form.keyField] as string);
         }
 
         #endregion
@@ -371,7 +386,7 @@ namespace torrelio
             foreach (DataRow row in DbUtil.query(script(scriptId), param, tran).Rows)
             {
                 Hashtable values = new Hashtable();
-                foreach (DataColumn c in row.Table.Columns) values[c.ColumnName] = DbUtil.getDbString(row[c]);
+                foreach (DataColumn c in row.Table.Columns) values[c.ColumnName] = row[c] is byte[] ? row[c] : DbUtil.getDbString(row[c]);
                 list.Add(values);
             }
             return list;
@@ -382,7 +397,7 @@ namespace torrelio
         {
             foreach (Hashtable row in selectScriptList(scriptId))
             {
-                foreach (DictionaryEntry e in row) setSessionLocalString((string)e.Key, (string)e.Value);
+                foreach (DictionaryEntry e in row) setSessionLocalString((string)e.Key, Convert.ToString(e.Value));
                 return;
             }
         }
@@ -455,6 +470,11 @@ namespace torrelio
             foreach (string key in header.GetAttribute("keys").Split(','))
             {
                 thisForm.getControl(key).Validated += thisForm.raiseKeyValidated;
+            }
+            foreach (XmlElement dispatch in config.SelectNodes("//dispatch"))
+            {
+                string[] paramAry = (dispatch.GetAttribute("field") + "," + dispatch.InnerText).Split(',');
+                thisForm.getControl(paramAry[0]).TextChanged += (s, e) => { if (!settingField) thisForm.raiseDispatch(paramAry); };
             }
         }
 

@@ -160,16 +160,35 @@ namespace torrelio
 
         protected override void beginEntryNew()
         {
+            setRecordButtons(false);
             settingForm(false);
             keepLoaded();
         }
 
-        /// <summary>読み込んだレコードのキーをローカルセッションに入れてから画面を設定します。</summary>
+        /// <summary>ヘッダを読み、そのキーをローカルセッションに入れてから一覧を読みます。</summary>
+        protected override bool searchRefMode()
+        {
+            if (!searchHeader()) return false;
+            foreach (string key in header.GetAttribute("keys").Split(',')) setSessionLocalString(key, getFieldString(key));
+            searchGrids(true, true);
+            return true;
+        }
+
         protected override void beginEntryUpd()
         {
-            foreach (string key in header.GetAttribute("keys").Split(',')) setSessionLocalString(key, getFieldString(key));
+            setRecordButtons(true);
             settingForm(true);
             keepLoaded();
+        }
+
+        /// <summary>読み込んだレコードに対するボタン(GroupId "tsudo")は、レコードがあるときだけ使えます。</summary>
+        private void setRecordButtons(bool enabled)
+        {
+            foreach (Control c in thisForm.allControls)
+            {
+                IGroupMember member = c as IGroupMember;
+                if (member != null && member.GroupId == "tsudo") c.Enabled = enabled;
+            }
         }
 
         private void keepLoaded()

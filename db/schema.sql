@@ -233,3 +233,15 @@ create table t_send_atch (
     file_image bytea,
     primary key (send_no, row_no)
 );
+
+-- 得意先の担当者(個人)
+create table m_kojin (
+    kojin_no  serial primary key,
+    tok_cd    text not null,
+    kojin_nm  text,
+    tok_busho text,
+    yakusyoku text,
+    tel_no    text,
+    fax_no    text,
+    email     text
+);

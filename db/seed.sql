@@ -30,3 +30,6 @@ insert into t_den (den_no, tor_kbn_key, den_ymd, tok_cd, tan_cd, kingaku, paymen
 insert into t_den_d (den_no, row_no, hin_cd, hin_nm, suryo, tanka, kingaku) values
  ('D0002', 1, 'H001', '鋼板 1.6mm', 100, 1200, 120000), ('D0002', 2, 'H002', 'ボルト M10', 2000, 40, 80000),
  ('D0004', 1, 'H001', '鋼板 1.6mm', 125, 1200, 150000);
+insert into m_kojin (tok_cd, kojin_nm, tok_busho, yakusyoku, tel_no, fax_no, email) values
+ ('T0001', '田中一郎', '購買部', '部長', '06-1111-2230', '06-1111-2231', 'tanaka@osaka.example'),
+ ('T0001', '木村次郎', '経理部', '課長', '06-1111-2240', '', 'kimura@osaka.example');

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using torrelio;
@@ -126,9 +127,13 @@ namespace BASV1020.Tests
             Application.DoEvents();
         }
 
-        /// <summary>Double-clicks a row of a list, as the user does.</summary>
+        /// <summary>Double-clicks a row of a list, as the user does (the click makes the row current).</summary>
         protected static void doubleClick(BaseGrid g, int row)
         {
+            if (g.CurrentCell == null || g.CurrentCell.RowIndex != row)
+            {
+                g.CurrentCell = g.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            }
             typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(g, new object[] { new DataGridViewCellEventArgs(0, row) });
             Application.DoEvents();

@@ -189,8 +189,16 @@ create table w_den_atch (
     cre_time   timestamp,
     upd_id     text,
     upd_time   timestamp,
+    file_image bytea
+);
+
+-- 得意先の添付ファイル
+create table m_tok_atch (
+    tok_cd     text not null,
+    row_no     integer not null,
+    file_name  text,
     file_image bytea,
-    primary key (s_id, row_no)
+    primary key (tok_cd, row_no)
 );
 
 -- 商品

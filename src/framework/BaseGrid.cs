@@ -58,9 +58,46 @@ namespace torrelio
         /// <summary>設定ファイルの &lt;list&gt; 要素です。</summary>
         internal XmlElement config;
 
+        private bool addRow = true;
+
+        /// <summary>fill の間です(その値の設定では空の行を足しません)。</summary>
+        private bool filling;
+
         public BaseGrid()
         {
+            base.AllowUserToAddRows = false;
             CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) raiseSelectRow(); };
+            CellValueChanged += (s, e) => { if (!filling) keepBlankRow(); };
+        }
+
+        /// <summary>
+        /// 行を追加できるかどうかです。Mono は新しい行(NewRow)のセルに値を入れられないので、
+        /// 追加できる一覧は末尾に空の行を置きます。
+        /// </summary>
+        public new bool AllowUserToAddRows
+        {
+            get { return addRow; }
+            set
+            {
+                addRow = value;
+                if (!value && RowCount > 0 && isBlank(Rows[RowCount - 1])) Rows.RemoveAt(RowCount - 1);
+                keepBlankRow();
+            }
+        }
+
+        private void keepBlankRow()
+        {
+            if (addRow && Columns.Count > 0 && (RowCount == 0 || !isBlank(Rows[RowCount - 1]))) Rows.Add();
+        }
+
+        /// <summary>値のない行(追加用の空の行)かどうかです。</summary>
+        public static bool isBlank(DataGridViewRow row)
+        {
+            foreach (DataGridViewCell cell in row.Cells)
+            {
+                if (cell.Value != null && !(cell.Value is bool) && cell.Value.ToString() != "") return false;
+            }
+            return true;
         }
 
         protected override bool ProcessDialogKey(Keys keyData)
@@ -89,11 +126,10 @@ namespace torrelio
             }
         }
 
-        /// <summary>現在行のセルに値を入れます。新しい行なら行を追加します。</summary>
+        /// <summary>現在行のセルに値を入れます。</summary>
         internal void setCurrentValue(string colName, object value)
         {
-            DataGridViewRow row = CurrentRow.IsNewRow ? Rows[Rows.Add()] : CurrentRow;
-            row.Cells[colName].Value = value;
+            CurrentRow.Cells[colName].Value = value;
         }
 
         private void raiseSelectRow()
@@ -151,6 +187,7 @@ namespace torrelio
         /// <summary>検索結果で行を作り直します。列名の一致する値だけを入れます。</summary>
         internal void fill(DataTable table)
         {
+            filling = true;
             Rows.Clear();
             foreach (DataRow dr in table.Rows)
             {
@@ -162,6 +199,8 @@ namespace torrelio
                     row.Cells[c.Index].Value = c is DataGridViewCheckBoxColumn ? (object)(value == "1") : value;
                 }
             }
+            filling = false;
+            keepBlankRow();
             if (CountObject != null) CountObject.Text = table.Rows.Count + "件";
         }
     }

@@ -116,9 +116,11 @@ namespace torrelio
             else modeRef(EntryInf.REFMODE.NEW);
         }
 
-        /// <summary>キー項目を離れたとき、そのレコードがあれば読み込みます。</summary>
+        /// <summary>キー項目を離れたとき、読込み中のものと違うレコードがあれば読み込みます。</summary>
         public void searchKey()
         {
+            string key = header.GetAttribute("keys");
+            if (thisForm.entryMode == EntryInf.MODE.UPDATE && getFieldString(key).Equals(loaded[key])) return;
             if (DbUtil.query(configSql("//header/select"), headerParam, null).Rows.Count == 0) return;
             modeRef(EntryInf.REFMODE.UPDATE);
             search();

@@ -253,3 +253,41 @@ create table m_kojin (
     fax_no    text,
     email     text
 );
+
+-- 得意先の分類別掛率(lower_upd_flg: グループの先頭が下位へ反映、manual_flg: 下位が手動で設定)
+create table m_tok_disc (
+    tok_cd        text not null,
+    cat_cd        text not null,
+    disc_per      numeric,
+    rebate_per    numeric,
+    lower_upd_flg text not null default '0',
+    manual_flg    text not null default '0',
+    primary key (tok_cd, cat_cd)
+);
+
+-- 得意先の商品単価
+create table m_tok_price (
+    tok_cd text not null,
+    hin_cd text not null,
+    tanka  numeric,
+    primary key (tok_cd, hin_cd)
+);
+
+-- 得意先の品番(kakutei_flg: 得意先取引先から登録して確定したもの)
+create table m_tok_hin (
+    tok_cd      text not null,
+    hin_cd      text not null,
+    kakutei_flg text not null default '0',
+    primary key (tok_cd, hin_cd)
+);
+
+-- 倉庫保管料の期間
+create table m_tok_period (
+    tok_cd  text not null,
+    stt_ymd date not null,
+    end_ymd date,
+    tsubo   numeric,
+    tanka   numeric,
+    kingaku numeric,
+    primary key (tok_cd, stt_ymd)
+);

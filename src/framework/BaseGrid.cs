@@ -60,8 +60,8 @@ namespace torrelio
 
         private bool addRow = true;
 
-        /// <summary>fill の間です(その値の設定では空の行を足しません)。</summary>
-        private bool filling;
+        /// <summary>fill の間です(その値の設定では空の行を足さず、Dispatch も起こしません)。</summary>
+        internal bool filling;
 
         public BaseGrid()
         {
@@ -87,7 +87,7 @@ namespace torrelio
 
         private void keepBlankRow()
         {
-            if (addRow && Columns.Count > 0 && (RowCount == 0 || !isBlank(Rows[RowCount - 1]))) Rows.Add();
+            if (addRow && !ReadOnly && Columns.Count > 0 && (RowCount == 0 || !isBlank(Rows[RowCount - 1]))) Rows.Add();
         }
 
         /// <summary>値のない行(追加用の空の行)かどうかです。</summary>
@@ -169,7 +169,6 @@ namespace torrelio
         internal void setupColumns(XmlElement list)
         {
             config = list;
-            AllowUserToAddRows = !ReadOnly;
             Columns.Clear();
             foreach (XmlElement col in list.SelectNodes("col"))
             {
@@ -196,7 +195,10 @@ namespace torrelio
                 {
                     if (!table.Columns.Contains(c.Name)) continue;
                     string value = DbUtil.getDbString(dr[c.Name]);
-                    row.Cells[c.Index].Value = c is DataGridViewCheckBoxColumn ? (object)(value == "1") : value;
+                    decimal number;
+                    if (c is DataGridViewCheckBoxColumn) row.Cells[c.Index].Value = value == "1";
+                    else if (c.DefaultCellStyle.Format != "" && decimal.TryParse(value, out number)) row.Cells[c.Index].Value = number;
+                    else row.Cells[c.Index].Value = value;
                 }
             }
             filling = false;

@@ -471,7 +471,16 @@ namespace torrelio
             {
                 thisForm.getControl(key).Validated += thisForm.raiseKeyValidated;
             }
-            foreach (XmlElement dispatch in config.SelectNodes("//dispatch"))
+            foreach (XmlElement dispatch in config.SelectNodes("//dispatch[@list]"))
+            {
+                BaseGrid grid = (BaseGrid)thisForm.getControl(dispatch.GetAttribute("list"));
+                string[] paramAry = ("," + dispatch.InnerText).Split(',');
+                grid.CellValueChanged += (s, e) =>
+                {
+                    if (!grid.filling && e.RowIndex >= 0 && grid.Columns[e.ColumnIndex].Name == dispatch.GetAttribute("col")) thisForm.raiseDispatch(paramAry);
+                };
+            }
+            foreach (XmlElement dispatch in config.SelectNodes("//dispatch[@field]"))
             {
                 string[] paramAry = (dispatch.GetAttribute("field") + "," + dispatch.InnerText).Split(',');
                 thisForm.getControl(paramAry[0]).TextChanged += (s, e) => { if (!settingField) thisForm.raiseDispatch(paramAry); };
@@ -533,9 +542,33 @@ namespace torrelio
             if (!skipCheck && !checkPrepareSave()) return false;
             if (confirm && MessageUtil.showMessage(registMsgId) != DialogResult.OK) return false;
             bool update = thisForm.entryMode == EntryInf.MODE.UPDATE;
-            if (!runInTransaction(() => saveHeader(update ? "update" : "insert") && updateCustom())) return false;
+            if (!runInTransaction(() => saveHeader(update ? "update" : "insert") && saveLists() && updateCustom())) return false;
             if (reload && update && searchHeader()) searchGrids(true, true);
             return true;
+        }
+
+        /// <summary>
+        /// 一覧の &lt;delete&gt; を一度実行し、&lt;save&gt; を表示中の空でない行ごとに実行します
+        /// (:name はその行の同名の列を先に見ます。チェックは "1"/"0")。
+        /// </summary>
+        private bool saveLists()
+        {
+            foreach (XmlElement list in config.SelectNodes("//list[save]"))
+            {
+                BaseGrid grid = getGrid(list.GetAttribute("id"));
+                if (list["delete"] != null) DbUtil.execute(list["delete"].InnerText, param, tran);
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    if (!row.Visible || BaseGrid.isBlank(row)) continue;
+                    DbUtil.execute(list["save"].InnerText, name => grid.Columns.Contains(name) ? cellString(row.Cells[name].Value) : param(name), tran);
+                }
+            }
+            return true;
+        }
+
+        private static string cellString(object value)
+        {
+            return value is bool ? ((bool)value ? "1" : "0") : DbUtil.getDbString(value);
         }
 
         /// <summary>ヘッダの SQL(insert/update/delete)を実行します。</summary>

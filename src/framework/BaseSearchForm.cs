@@ -8,7 +8,7 @@ namespace torrelio
 {
     /// <summary>
     /// 検索画面の基底です。一覧の行をダブルクリック(Enter)で選ぶと、その行を selectedRow(列名→値)に入れて閉じます。
-    /// SQL を渡すと、名称の絞込み(:name、initValues の最初の値が初期値)で検索します。
+    /// SQL を渡すと、名称の絞込み(:name、initValues の最初の値が初期値)で検索します。SQL の他の :名前 は initValues の値です。
     /// </summary>
     public class BaseSearchForm : BaseForm, ISearchForm
     {
@@ -46,7 +46,7 @@ namespace torrelio
             this.keyField = keyField;
             this.sql = sql;
             Controls.Add(name);
-            name.TextChanged += (s, e) => showRows(DbUtil.query(this.sql, p => name.Text, null));
+            name.TextChanged += (s, e) => search();
         }
 
         protected override void OnLoad(EventArgs e)
@@ -54,7 +54,12 @@ namespace torrelio
             base.OnLoad(e);
             if (sql == null) return;
             if (initValues != null) foreach (DictionaryEntry v in initValues) name.Text = Convert.ToString(v.Value);
-            showRows(DbUtil.query(sql, p => name.Text, null));
+            search();
+        }
+
+        private void search()
+        {
+            showRows(DbUtil.query(sql, p => initValues != null && initValues.ContainsKey(p) ? initValues[p] : name.Text, null));
         }
 
         protected void showRows(DataTable table)

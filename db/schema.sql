@@ -291,3 +291,30 @@ create table m_tok_period (
     kingaku numeric,
     primary key (tok_cd, stt_ymd)
 );
+
+-- FAX で送るファイル(セッション s_id ごと)と FAX の送信待ち
+create table w_fax_atch (
+    s_id       bigint primary key,
+    file_name  text,
+    file_image bytea
+);
+create table t_fax_queue (
+    fax_id     serial primary key,
+    tok_cd     text not null,
+    kojin_no   integer,
+    fax_no     text,
+    file_name  text,
+    file_image bytea,
+    cre_id     text,
+    cre_time   timestamp default now()
+);
+
+-- メールの送信待ち
+create table t_mail_queue (
+    mail_id  serial primary key,
+    kind     text not null,
+    tok_cd   text,
+    mail_to  text,
+    cre_id   text,
+    cre_time timestamp default now()
+);

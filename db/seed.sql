@@ -33,3 +33,6 @@ insert into t_den_d (den_no, row_no, hin_cd, hin_nm, suryo, tanka, kingaku) valu
 insert into m_kojin (tok_cd, kojin_nm, tok_busho, yakusyoku, tel_no, fax_no, email) values
  ('T0001', '田中一郎', '購買部', '部長', '06-1111-2230', '06-1111-2231', 'tanaka@osaka.example'),
  ('T0001', '木村次郎', '経理部', '課長', '06-1111-2240', '', 'kimura@osaka.example');
+insert into m_code (kbn, cd, name, han_name, koumoku1, koumoku2, koumoku6, koumoku7) values
+ ('59', '1', '得意先台帳', 'TOKMST', 'RPT1020A', 'RPT1020B', 'A4', '1'),
+ ('59', '2', '宛名ラベル', 'LABEL', 'RPT1020L', null, 'L12', '');

@@ -1796,6 +1796,7 @@ namespace torrelio
             {
                 return;
             }
+            updateScriptCommit("sendEcAcceptMail");
         }
 
         /// <summary>

@@ -90,6 +90,7 @@ namespace torrelio
             Control c = thisForm.getControl(fieldId);
             if (c is BaseTextBox) return ((BaseTextBox)c).Value;
             if (c is BaseLabel) return ((BaseLabel)c).Value;
+            if (c is BaseComboBox) return ((BaseComboBox)c).Value;
             if (c is CheckBox) return ((CheckBox)c).Checked ? "1" : "0";
             return c == null ? "" : c.Text;
         }
@@ -114,6 +115,7 @@ namespace torrelio
         {
             if (c is BaseTextBox) ((BaseTextBox)c).Value = value;
             else if (c is BaseLabel) ((BaseLabel)c).Value = value;
+            else if (c is BaseComboBox) ((BaseComboBox)c).Value = value;
             else if (c is CheckBox) ((CheckBox)c).Checked = value == "1";
             else if (c != null) c.Text = value;
         }

@@ -248,9 +248,17 @@ namespace torrelio
 
     public static class FileUtil
     {
-        /// <summary>プログラムを起動します。wait なら終わるまで待ちます。</summary>
+        /// <summary>
+        /// プログラムを起動します。wait なら終わるまで待ちます。Unix ではプログラムのファイルでないもの
+        /// (mailto: など)を xdg-open に渡します。
+        /// </summary>
         public static void execProcessDirect(string command, string args, bool wait)
         {
+            if (Environment.OSVersion.Platform == PlatformID.Unix && !File.Exists(command))
+            {
+                args = (command + " " + args).Trim();
+                command = "xdg-open";
+            }
             using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(command, args))
             {
                 if (wait) p.WaitForExit();

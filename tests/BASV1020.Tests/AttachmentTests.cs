@@ -11,21 +11,12 @@ namespace BASV1020.Tests
     /// <summary>BASV1020's customer attachments (mtok-atch).</summary>
     public class AttachmentTests : ScreenTest
     {
-        private torrelio.BASV1020 form;
         private readonly string dir = Path.Combine(Path.GetTempPath(), "basv1020-atch");
 
         public AttachmentTests()
         {
             settings("mtok-atch");
             Directory.CreateDirectory(dir);
-        }
-
-        private torrelio.BASV1020 load(string tokCd)
-        {
-            form = open(new torrelio.BASV1020());
-            set(form, "tok_cd", tokCd);
-            leave(form, "tok_cd");
-            return form;
         }
 
         private string file(string name, string text)

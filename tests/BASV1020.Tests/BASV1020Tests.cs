@@ -13,14 +13,6 @@ namespace BASV1020.Tests
             return ((TabControl)form.getControl(tabControl)).TabPages.Cast<TabPage>().Select(t => t.Name).ToArray();
         }
 
-        private static torrelio.BASV1020 load(string tokCd)
-        {
-            torrelio.BASV1020 form = open(new torrelio.BASV1020());
-            set(form, "tok_cd", tokCd);
-            leave(form, "tok_cd");
-            return form;
-        }
-
         [Fact]
         public void opensInNewModeWithOnlyTheBaseTab()
         {

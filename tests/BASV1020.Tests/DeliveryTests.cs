@@ -9,16 +9,6 @@ namespace BASV1020.Tests
     /// <summary>BASV1020's delivery places through BASV1022, contacts and special products.</summary>
     public class DeliveryTests : ScreenTest
     {
-        private torrelio.BASV1020 form;
-
-        private torrelio.BASV1020 load(string tokCd)
-        {
-            form = open(new torrelio.BASV1020());
-            set(form, "tok_cd", tokCd);
-            leave(form, "tok_cd");
-            return form;
-        }
-
         private string[] names()
         {
             return grid(form, "grdList_nonyu").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["nonyu_nm"].Value).ToArray();

@@ -12,7 +12,6 @@ namespace BASV1020.Tests
     /// <summary>BASV1020's print, fax, phone, mail and EC flag: what they hand on to other programs.</summary>
     public class HandOnTests : ScreenTest
     {
-        private torrelio.BASV1020 form;
         private readonly string bin = Path.Combine(Path.GetTempPath(), "basv1020-handon");
         private readonly string log;
 
@@ -32,14 +31,6 @@ namespace BASV1020.Tests
                 Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
             }
             ReportCaller.calls.Clear();
-        }
-
-        private torrelio.BASV1020 load(string tokCd)
-        {
-            form = open(new torrelio.BASV1020());
-            set(form, "tok_cd", tokCd);
-            leave(form, "tok_cd");
-            return form;
         }
 
         private string started()

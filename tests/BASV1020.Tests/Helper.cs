@@ -82,6 +82,18 @@ namespace BASV1020.Tests
             }
         }
 
+        /// <summary>The BASV1020 screen of the test, opened by load.</summary>
+        protected torrelio.BASV1020 form;
+
+        /// <summary>Opens BASV1020 and loads a customer by typing its code and leaving the field.</summary>
+        protected torrelio.BASV1020 load(string tokCd)
+        {
+            form = open(new torrelio.BASV1020());
+            set(form, "tok_cd", tokCd);
+            leave(form, "tok_cd");
+            return form;
+        }
+
         /// <summary>Runs SQL on the test database, such as the settings rows of a test.</summary>
         protected static void execute(string sql)
         {

@@ -10,16 +10,6 @@ namespace BASV1020.Tests
     /// <summary>BASV1020's slips, slip lines, bills and sales lists and the screens they open.</summary>
     public class HistoryTests : ScreenTest
     {
-        private torrelio.BASV1020 form;
-
-        private torrelio.BASV1020 load(string tokCd)
-        {
-            form = open(new torrelio.BASV1020());
-            set(form, "tok_cd", tokCd);
-            leave(form, "tok_cd");
-            return form;
-        }
-
         private static string[] column(BaseGrid g, string col)
         {
             return g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[col].Value)).ToArray();

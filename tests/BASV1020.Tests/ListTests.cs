@@ -9,16 +9,6 @@ namespace BASV1020.Tests
     /// <summary>BASV1020's discount rates (with BASV1023), prices, items and storage periods.</summary>
     public class ListTests : ScreenTest
     {
-        private torrelio.BASV1020 form;
-
-        private torrelio.BASV1020 load(string tokCd)
-        {
-            form = open(new torrelio.BASV1020());
-            set(form, "tok_cd", tokCd);
-            leave(form, "tok_cd");
-            return form;
-        }
-
         private static object scalar(string sql)
         {
             return query(sql).Rows[0][0];

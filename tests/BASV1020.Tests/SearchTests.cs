@@ -8,16 +8,6 @@ namespace BASV1020.Tests
     /// <summary>BASV1020's code lists, calendars and search screens.</summary>
     public class SearchTests : ScreenTest
     {
-        private torrelio.BASV1020 form;
-
-        private torrelio.BASV1020 load(string tokCd)
-        {
-            form = open(new torrelio.BASV1020());
-            set(form, "tok_cd", tokCd);
-            leave(form, "tok_cd");
-            return form;
-        }
-
         [Fact]
         public void theCodeListFillsTheFieldAndItsName()
         {

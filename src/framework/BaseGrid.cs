@@ -203,7 +203,7 @@ namespace torrelio
             }
             filling = false;
             keepBlankRow();
-            if (CountObject != null) CountObject.Text = table.Rows.Count + "件";
+            if (CountObject != null) CountObject.Text = table.Rows.Count.ToString();
         }
     }
 }

@@ -27,12 +27,12 @@ namespace torrelio
         public RegistMainteForm()
         {
             KeyPreview = true;
-            btnF01 = footerButton("btnF01", "F1:登録", 5, (s, e) => logic.save());
-            btnF03 = footerButton("btnF03", "F3:検索", 205, (s, e) => searchActive());
-            btnF09 = footerButton("btnF09", "F9:新規", 725, (s, e) => logic.modeRef(EntryInf.REFMODE.NEW));
-            btnF10 = footerButton("btnF10", "F10:修正", 825, (s, e) => logic.modeRef(EntryInf.REFMODE.UPDATE));
-            btnSF10 = footerButton("btnSF10", "SF10:削除", 925, (s, e) => logic.remove());
-            btnF12 = footerButton("btnF12", "F12:終了", 1085, (s, e) => logic.end());
+            btnF01 = footerButton("btnF01", "F1:登録", 5, () => logic.save());
+            btnF03 = footerButton("btnF03", "F3:検索", 205, searchActive);
+            btnF09 = footerButton("btnF09", "F9:新規", 725, () => logic.modeRef(EntryInf.REFMODE.NEW));
+            btnF10 = footerButton("btnF10", "F10:修正", 825, () => logic.modeRef(EntryInf.REFMODE.UPDATE));
+            btnSF10 = footerButton("btnSF10", "SF10:削除", 925, () => logic.remove());
+            btnF12 = footerButton("btnF12", "F12:終了", 1085, () => logic.end());
             btnSF10.ForeColor = Color.Red;
             btnCreate = headerButton("btnCreate", "新規", 52, EntryInf.REFMODE.NEW);
             btnUpdate = headerButton("btnUpdate", "修正", 100, EntryInf.REFMODE.UPDATE);
@@ -43,10 +43,10 @@ namespace torrelio
             ItemSearch += (s, e) => run(() => logic.searchItem(e.ObjectId, e.SearchId));
         }
 
-        private BaseButton footerButton(string name, string text, int left, EventHandler click)
+        private BaseButton footerButton(string name, string text, int left, Action click)
         {
             BaseButton button = new BaseButton { Name = name, Text = text, Location = new Point(left, 3), Size = new Size(95, 30), TabStop = false };
-            button.Click += (s, e) => run(() => click(s, e));
+            button.Click += (s, e) => run(click);
             pnlfooter.Controls.Add(button);
             return button;
         }

@@ -155,10 +155,16 @@ namespace torrelio
         /// <summary>GroupId が groupId の部品をすべて表示・非表示にします。</summary>
         protected void setGroupVisible(string groupId, bool visible)
         {
+            foreach (Control c in groupMembers(groupId)) c.Visible = visible;
+        }
+
+        /// <summary>GroupId が groupId の部品です。</summary>
+        protected System.Collections.Generic.IEnumerable<Control> groupMembers(string groupId)
+        {
             foreach (Control c in thisForm.allControls)
             {
                 IGroupMember member = c as IGroupMember;
-                if (member != null && member.GroupId == groupId) c.Visible = visible;
+                if (member != null && member.GroupId == groupId) yield return c;
             }
         }
 

@@ -186,11 +186,7 @@ namespace torrelio
         /// <summary>読み込んだレコードに対するボタン(GroupId "tsudo")は、レコードがあるときだけ使えます。</summary>
         private void setRecordButtons(bool enabled)
         {
-            foreach (Control c in thisForm.allControls)
-            {
-                IGroupMember member = c as IGroupMember;
-                if (member != null && member.GroupId == "tsudo") c.Enabled = enabled;
-            }
+            foreach (Control c in groupMembers("tsudo")) c.Enabled = enabled;
         }
 
         private void keepLoaded()

@@ -277,8 +277,8 @@ namespace torrelio {
         /// <summary>
         /// The CheckedChanged handler casts its sender to System.Windows.Forms.CheckBox, so this
         /// control must stay a CheckBox subtype. WinForms raises CheckedChanged for programmatic
-        /// changes as well as clicks. Any code that sets Checked to true, such as loading a record,
-        /// also sends the EC acceptance mail and turns the box yellow.
+        /// changes as well as clicks: loading a record that has the flag turns the box yellow, and
+        /// only a tick by the user sends the EC acceptance mail.
         /// </summary>
         private BaseCheckBox ec_flg;
         /// <summary>

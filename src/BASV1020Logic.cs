@@ -389,9 +389,9 @@ namespace torrelio
             {
                 tabInfo.TabPages.Remove((TabPage)thisForm.getControl("tab_period"));
             }
-            // The delivery tab stays only when per-customer delivery and no-delivery management
-            // are both on.
-            if (!mTokRny || !nononyu)
+            // The delivery tab stays only when its list is shown: delivery management on, and
+            // per-customer delivery and no-delivery management both off.
+            if (!nonyuMng || mTokRny || nononyu)
             {
                 tabInfo.TabPages.Remove((TabPage)thisForm.getControl("tab_nonyu"));
             }
@@ -691,6 +691,8 @@ namespace torrelio
                 searchGrid("grdList_rireki_d", false, false);
                 // 請求情報
                 searchGrid("grdList_seikyu", false, false);
+                // The work data is cleared before the attachment list is read from it.
+                updateScriptCommit("deleteWork");
                 // 添付ファイル
                 searchGrid("grdList_doc", true, false);
                 if (intoHinMode)
@@ -718,8 +720,6 @@ namespace torrelio
                     selectScript("get_new_cd");
                     setFieldString("tok_cd", getSessionString("newcd"));
                 }
-                // The work data is cleared after the new-record setup has read it.
-                updateScriptCommit("deleteWork");
             }
             else
             {
@@ -1792,11 +1792,11 @@ namespace torrelio
         /// </summary>
         public void sendEcAcceptMail()
         {
-            if (!"1".Equals(getFieldString("ec_flg")))
+            if (settingField || !"1".Equals(getFieldString("ec_flg")))
             {
                 return;
             }
-            updateScriptCommit("sendEcAcceptMail");
+            updateScriptCommit("sendEcAcceptMail", new Hashtable { { ":tok_cd", getFieldString("tok_cd") } });
         }
 
         /// <summary>

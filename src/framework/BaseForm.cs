@@ -42,6 +42,15 @@ namespace torrelio
         /// <summary>モーダル画面を表示する処理です(画面, 親)。</summary>
         public static Func<Form, IWin32Window, DialogResult> showDialog = (form, owner) => form.ShowDialog(owner);
 
+        /// <summary>画面をモーダルで表示し、閉じたら破棄します(呼出し元は破棄の後も selectedRow などの値を読めます)。</summary>
+        public static DialogResult dialog(Form form, IWin32Window owner)
+        {
+            using (form)
+            {
+                return showDialog(form, owner);
+            }
+        }
+
         /// <summary>呼出し元から渡される初期値です。</summary>
         public Hashtable initValues;
 
@@ -124,6 +133,8 @@ namespace torrelio
                 Button button = getControl(name) as Button;
                 if (button != null && button.Visible && button.Enabled)
                 {
+                    // ボタンをクリックしたときと同じく、編集中のセルの値を確定してから押します。
+                    foreach (Control c in allControls) if (c is DataGridView && ((DataGridView)c).IsCurrentCellInEditMode) ((DataGridView)c).EndEdit();
                     button.PerformClick();
                     return true;
                 }

@@ -85,6 +85,12 @@ namespace torrelio
             }
         }
 
+        /// <summary>追加用に末尾に置いた空の行です(なければ null)。</summary>
+        internal DataGridViewRow blankRow
+        {
+            get { return addRow && RowCount > 0 && isBlank(Rows[RowCount - 1]) ? Rows[RowCount - 1] : null; }
+        }
+
         private void keepBlankRow()
         {
             if (addRow && !ReadOnly && Columns.Count > 0 && (RowCount == 0 || !isBlank(Rows[RowCount - 1]))) Rows.Add();
@@ -100,14 +106,23 @@ namespace torrelio
             return true;
         }
 
+        /// <summary>Enter で現在行を選びます(ダブルクリックと同じ)。</summary>
+        private bool selectOnEnter(Keys keyData)
+        {
+            if (keyData != Keys.Enter || CurrentRow == null || SelectRow == null) return false;
+            raiseSelectRow();
+            return true;
+        }
+
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (keyData == Keys.Enter && CurrentRow != null && SelectRow != null)
-            {
-                raiseSelectRow();
-                return true;
-            }
-            return base.ProcessDialogKey(keyData);
+            return selectOnEnter(keyData) || base.ProcessDialogKey(keyData);
+        }
+
+        /// <summary>Mono は一覧の上の Enter を ProcessDialogKey ではなくここに渡します。</summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            return selectOnEnter(e.KeyData) || base.ProcessDataGridViewKey(e);
         }
 
         /// <summary>現在のセルの検索です。日付の列はカレンダーで選び、その他の列は ItemSearch を起こします。</summary>
@@ -118,7 +133,7 @@ namespace torrelio
             if (col != null && col.GetAttribute("kind") == "date")
             {
                 CalendarForm calendar = new CalendarForm(Convert.ToString(CurrentCell.Value));
-                if (BaseForm.showDialog(calendar, FindForm()) == DialogResult.OK) setCurrentValue(column.Name, calendar.selectedRow["date"]);
+                if (BaseForm.dialog(calendar, FindForm()) == DialogResult.OK) setCurrentValue(column.Name, calendar.selectedRow["date"]);
             }
             else if (ItemSearch != null)
             {
@@ -179,6 +194,7 @@ namespace torrelio
                 if (col.HasAttribute("width")) c.Width = int.Parse(col.GetAttribute("width"));
                 c.ReadOnly = col.GetAttribute("readonly") == "1";
                 c.Visible = col.GetAttribute("visible") != "0";
+                c.SortMode = DataGridViewColumnSortMode.NotSortable;
                 Columns.Add(c);
             }
         }

@@ -132,10 +132,14 @@ namespace torrelio
             if (c != null) c.Visible = visible;
         }
 
+        /// <summary>使用可否を切り替えます。フォーカスのある項目を使用不可にしたら、フォーカスを次の項目に移します。</summary>
         protected void setFieldEnabled(string fieldId, bool enabled)
         {
             Control c = thisForm.getControl(fieldId);
-            if (c != null) c.Enabled = enabled;
+            if (c == null) return;
+            bool focused = thisForm.ActiveControl == c;
+            c.Enabled = enabled;
+            if (!enabled && focused) thisForm.SelectNextControl(c, true, true, true, true);
         }
 
         public void focusField(string fieldId)
@@ -177,14 +181,36 @@ namespace torrelio
             foreach (string id in fieldIds)
             {
                 Control c = thisForm.getControl(id.Trim());
-                if (c == null || !c.Visible) continue;
+                if (c == null || !isShown(c)) continue;
                 TextBox box = c as TextBox;
                 if (!includeReadOnly && (!c.Enabled || (box != null && box.ReadOnly))) continue;
                 if (getFieldString(c.Name).Trim() != "") continue;
-                BaseTextBox baseBox = c as BaseTextBox;
-                MessageUtil.showMessage("HMSVCOMN_03", new string[] { baseBox != null && !string.IsNullOrEmpty(baseBox.FieldTitle) ? baseBox.FieldTitle : c.Name });
+                MessageUtil.showMessage("HMSVCOMN_03", new string[] { fieldTitle(c.Name) });
                 focusField(c.Name);
                 return false;
+            }
+            return true;
+        }
+
+        /// <summary>項目の見出し(FieldTitle、なければ名前)です。</summary>
+        protected string fieldTitle(string fieldId)
+        {
+            BaseTextBox box = thisForm.getControl(fieldId) as BaseTextBox;
+            return box != null && !string.IsNullOrEmpty(box.FieldTitle) ? box.FieldTitle : fieldId;
+        }
+
+        private static readonly System.Reflection.FieldInfo ownVisible =
+            typeof(Control).GetField("is_visible", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        /// <summary>
+        /// 設定やグループで隠されていない(画面に残っている)項目かどうかです。選ばれていないタブの上の項目も含みます。
+        /// Visible は親が隠れていると false なので、Mono では部品自身の表示状態で見ます。
+        /// </summary>
+        private static bool isShown(Control c)
+        {
+            for (; !(c is Form); c = c.Parent)
+            {
+                if (c == null || !(c is TabPage) && !(ownVisible == null ? c.Visible : (bool)ownVisible.GetValue(c))) return false;
             }
             return true;
         }
@@ -206,7 +232,7 @@ namespace torrelio
 
         protected void showModal(Form form)
         {
-            BaseForm.showDialog(form, thisForm);
+            BaseForm.dialog(form, thisForm);
         }
 
         /// <summary>項目の検索画面を返します。各画面で上書きします。</summary>
@@ -343,18 +369,16 @@ namespace torrelio
             foreach (string col in cols) grid.Columns[col].Visible = visible;
         }
 
-        /// <summary>選択行を削除します。confirm なら HMSVCOMN_13 で確認します。</summary>
+        /// <summary>選択行(なければ現在行)を削除します。追加用の空の行は残します。confirm なら HMSVCOMN_13 で確認します。</summary>
         public bool deleteSelectedRow(string listId, bool confirm)
         {
             BaseGrid grid = getGrid(listId);
-            if (grid.SelectedRows.Count == 0 && grid.CurrentRow == null) return false;
-            if (confirm && MessageUtil.showMessage("HMSVCOMN_13") != DialogResult.OK) return false;
             ArrayList rows = new ArrayList(grid.SelectedRows);
-            if (rows.Count == 0) rows.Add(grid.CurrentRow);
-            foreach (DataGridViewRow row in rows)
-            {
-                if (!row.IsNewRow) grid.Rows.Remove(row);
-            }
+            if (rows.Count == 0 && grid.CurrentRow != null) rows.Add(grid.CurrentRow);
+            rows.Remove(grid.blankRow);
+            if (rows.Count == 0) return false;
+            if (confirm && MessageUtil.showMessage("HMSVCOMN_13") != DialogResult.OK) return false;
+            foreach (DataGridViewRow row in rows) grid.Rows.Remove(row);
             return true;
         }
 
@@ -478,6 +502,8 @@ namespace torrelio
             foreach (string key in header.GetAttribute("keys").Split(','))
             {
                 thisForm.getControl(key).Validated += thisForm.raiseKeyValidated;
+                // キーを打ち替えたら、読み込んだレコードではなくなります。
+                thisForm.getControl(key).TextChanged += (s, e) => { if (!settingField && thisForm.entryMode == EntryInf.MODE.UPDATE) thisForm.entryMode = EntryInf.MODE.NONE; };
             }
             foreach (XmlElement dispatch in config.SelectNodes("//dispatch[@list]"))
             {
@@ -511,10 +537,14 @@ namespace torrelio
             beginEntryNone();
         }
 
-        /// <summary>新規入力を始めます。ヘッダ項目を既定値に戻します。</summary>
+        /// <summary>最後のヘッダの検索で画面に入れた項目です。</summary>
+        private Hashtable shownFields = new Hashtable();
+
+        /// <summary>新規入力を始めます。ヘッダの検索で入れた項目を空にし、ヘッダ項目を既定値に戻します。</summary>
         protected void modeNew()
         {
             thisForm.entryMode = EntryInf.MODE.INSERT;
+            foreach (string field in shownFields.Keys) setFieldString(field, "");
             foreach (string field in headerFields)
             {
                 BaseTextBox box = thisForm.getControl(field) as BaseTextBox;
@@ -536,7 +566,11 @@ namespace torrelio
         {
             DataTable table = DbUtil.query(configSql("//header/select"), headerParam, tran);
             if (table.Rows.Count == 0) return false;
-            foreach (DataColumn c in table.Columns) setFieldString(c.ColumnName, DbUtil.getDbString(table.Rows[0][c]));
+            foreach (DataColumn c in table.Columns)
+            {
+                setFieldString(c.ColumnName, DbUtil.getDbString(table.Rows[0][c]));
+                shownFields[c.ColumnName] = true;
+            }
             return true;
         }
 
@@ -547,7 +581,7 @@ namespace torrelio
         /// </summary>
         public bool regist(bool skipCheck, bool confirm, bool reload)
         {
-            if (!skipCheck && !checkPrepareSave()) return false;
+            if (!checkLoaded() || !skipCheck && !checkPrepareSave()) return false;
             if (confirm && MessageUtil.showMessage(registMsgId) != DialogResult.OK) return false;
             bool update = thisForm.entryMode == EntryInf.MODE.UPDATE;
             if (!runInTransaction(() => saveHeader(update ? "update" : "insert") && saveLists() && updateCustom())) return false;
@@ -589,8 +623,16 @@ namespace torrelio
         /// <summary>HMSVCOMN_13 の確認(confirm なら)の後、ヘッダを削除します。</summary>
         public bool delete(bool confirm, bool silent)
         {
-            if (confirm && MessageUtil.showMessage("HMSVCOMN_13") != DialogResult.OK) return false;
+            if (!checkLoaded() || confirm && MessageUtil.showMessage("HMSVCOMN_13") != DialogResult.OK) return false;
             return runInTransaction(() => deleteCustom() && saveHeader("delete"));
+        }
+
+        /// <summary>新規・コピー以外でレコードを読み込んでいなければ、HMSVCOMN_06(キー項目)を表示して false を返します。</summary>
+        private bool checkLoaded()
+        {
+            if (thisForm.refMode == EntryInf.REFMODE.NEW || thisForm.refMode == EntryInf.REFMODE.COPY || thisForm.entryMode == EntryInf.MODE.UPDATE) return true;
+            MessageUtil.showMessage("HMSVCOMN_06", new string[] { fieldTitle(header.GetAttribute("keys").Split(',')[0]) });
+            return false;
         }
 
         public void end()

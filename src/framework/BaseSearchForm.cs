@@ -62,9 +62,14 @@ namespace torrelio
             showRows(DbUtil.query(sql, p => initValues != null && initValues.ContainsKey(p) ? initValues[p] : name.Text, null));
         }
 
+        /// <summary>行を表示します。画面の .Config に列の見出し(&lt;list&gt;&lt;col name header&gt;)があれば付けます。</summary>
         protected void showRows(DataTable table)
         {
             grdList.DataSource = table;
+            foreach (System.Xml.XmlElement col in ConfigUtil.load(GetType().Name).SelectNodes("//list/col"))
+            {
+                if (grdList.Columns.Contains(col.GetAttribute("name"))) grdList.Columns[col.GetAttribute("name")].HeaderText = col.GetAttribute("header");
+            }
         }
 
         /// <summary>一覧の行を選んで閉じます。</summary>

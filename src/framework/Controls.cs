@@ -95,15 +95,24 @@ namespace torrelio
         public string Value
         {
             get { return ControlUtil.unformat(TextKind, Text); }
-            set { Text = ControlUtil.format(TextKind, value); }
+            set
+            {
+                string text = ControlUtil.format(TextKind, value);
+                if (Text == text) showName(); else Text = text;
+            }
         }
 
-        /// <summary>コード項目なら、名称を NameObject に表示します。</summary>
         protected override void OnTextChanged(System.EventArgs e)
         {
             base.OnTextChanged(e);
+            showName();
+        }
+
+        /// <summary>コード項目なら、そのコードの名称(空のコードは空)を NameObject に表示します。</summary>
+        private void showName()
+        {
             BaseForm form = FindForm() as BaseForm;
-            if (NameObject != null && !string.IsNullOrEmpty(CodeKbn) && IsHandleCreated && form != null)
+            if (NameObject != null && !string.IsNullOrEmpty(CodeKbn) && form != null)
             {
                 NameObject.Text = CodeUtil.getCodeName(form, CodeKbn, Value);
             }
@@ -157,7 +166,7 @@ namespace torrelio
             base.OnClick(e);
             BaseForm form = (BaseForm)FindForm();
             CodeListForm list = new CodeListForm(CodeUtil.getList(form, LinkObject.CodeKbn));
-            if (BaseForm.showDialog(list, form) == DialogResult.OK) LinkObject.Value = (string)list.selectedRow["cd"];
+            if (BaseForm.dialog(list, form) == DialogResult.OK) LinkObject.Value = (string)list.selectedRow["cd"];
             LinkObject.Focus();
         }
     }
@@ -172,7 +181,7 @@ namespace torrelio
         {
             base.OnClick(e);
             CalendarForm calendar = new CalendarForm(LinkControl.Text);
-            if (BaseForm.showDialog(calendar, FindForm()) == DialogResult.OK) LinkControl.Text = (string)calendar.selectedRow["date"];
+            if (BaseForm.dialog(calendar, FindForm()) == DialogResult.OK) LinkControl.Text = (string)calendar.selectedRow["date"];
         }
     }
 

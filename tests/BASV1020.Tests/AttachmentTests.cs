@@ -79,6 +79,15 @@ namespace BASV1020.Tests
         }
 
         [Fact]
+        public void newListsNoFilesOfTheLastCustomer()
+        {
+            execute("insert into m_tok_atch values ('T0001', 0, 'a.txt', 'A'::bytea), ('T0001', 1, 'b.txt', 'B'::bytea)");
+            load("T0001");
+            press(form, "btnF09");
+            Assert.Empty(files());
+        }
+
+        [Fact]
         public void aDragWithoutFilesIsRefused()
         {
             load("T0001");

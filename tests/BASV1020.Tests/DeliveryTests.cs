@@ -49,6 +49,7 @@ namespace BASV1020.Tests
         {
             settings("nonyu");
             load("T0001");
+            Assert.Contains(form.getControl("tab_nonyu"), ((TabControl)form.getControl("tab_info")).TabPages.Cast<Control>());
             in1022(d =>
             {
                 Assert.Equal("修正", get(d, "mode_disp"));
@@ -79,6 +80,7 @@ namespace BASV1020.Tests
             Assert.Equal("F4:納入先情報", form.getControl("btnF04").Text);
             press(form, "btnF04");
             Assert.Equal("BASV1060", dialogs.Single().GetType().Name);
+            Assert.True(dialogs[0].IsDisposed);
             Assert.Equal("T0002", ((BaseForm)dialogs[0]).initValues["tok_cd"]);
         }
 

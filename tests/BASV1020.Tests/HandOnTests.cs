@@ -70,20 +70,26 @@ namespace BASV1020.Tests
         [Fact]
         public void aFaxNeedsTheChangesSavedAndAFaxNumber()
         {
-            settings("mtok-fax");
+            settings("mtok-fax", "kojin");
             load("T0003");
             set(form, "tok_nm", "変更中");
             press(form, "btnF06");
             Assert.Equal(new[] { "HMSVCOMN_26" }, messages);
 
             load("T0003");
-            press(form, "btnF06");
+            ((TabControl)form.getControl("tab_info")).SelectedTab = (TabPage)form.getControl("tab_kojin");
+            string path = Path.Combine(bin, "order.pdf");
+            File.WriteAllText(path, "PDF");
+            using (pickFile(path))
+            {
+                press(form, "btnF06");
+            }
             Assert.Equal(new[] { "HMSVCOMN_26", "HMSVCOMN_03" }, messages);
             Assert.Equal(0L, query("select count(*) from t_fax_queue").Rows[0][0]);
         }
 
         /// <summary>Answers the next open-file dialog with a file, as the user picks one.</summary>
-        private static void pickFile(string path)
+        private static System.Windows.Forms.Timer pickFile(string path)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>
@@ -95,6 +101,7 @@ namespace BASV1020.Tests
                 ((Button)dialog.AcceptButton).PerformClick();
             };
             timer.Start();
+            return timer;
         }
 
         private static System.Collections.Generic.IEnumerable<Control> all(Control parent)
@@ -155,13 +162,22 @@ namespace BASV1020.Tests
         }
 
         [Fact]
-        public void theEcFlagIsYellowAndQueuesTheAcceptanceMailOnlyWhenChecked()
+        public void theEcFlagIsYellowAndQueuesTheAcceptanceMailOnlyWhenTheUserTicksIt()
         {
+            execute("update m_tokui set ec_flg = '1' where tok_cd = 'T0001'");
             load("T0002");
+            set(form, "tok_cd", "T0001");
+            leave(form, "tok_cd");
             CheckBox ec = (CheckBox)form.getControl("ec_flg");
+            Assert.Equal(GlobalInf.getSystemColor("yellow"), ec.BackColor);
+            Assert.Equal(0L, query("select count(*) from t_mail_queue").Rows[0][0]);
+
+            press(form, "btnF09");
+            set(form, "tok_cd", "T0069");
+            set(form, "email", "info@new.example");
             ec.Checked = true;
             Assert.Equal(GlobalInf.getSystemColor("yellow"), ec.BackColor);
-            Assert.Equal("info@tokyo.example", query("select mail_to from t_mail_queue where kind = 'ec_accept' and tok_cd = 'T0002'").Rows[0][0]);
+            Assert.Equal("info@new.example", query("select mail_to from t_mail_queue where kind = 'ec_accept' and tok_cd = 'T0069'").Rows[0][0]);
             ec.Checked = false;
             Assert.Equal(System.Drawing.SystemColors.Control, ec.BackColor);
             Assert.Equal(1L, query("select count(*) from t_mail_queue").Rows[0][0]);

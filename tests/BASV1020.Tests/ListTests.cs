@@ -41,12 +41,18 @@ namespace BASV1020.Tests
             Assert.Equal(75m, scalar("select disc_per from m_tok_disc where tok_cd = 'T0001' and cat_cd = 'A'"));
             Assert.Equal(60m, scalar("select disc_per from m_tok_disc where tok_cd = 'T0001' and cat_cd = 'B'"));
 
-            onDialog = f => { f.Show(); Application.DoEvents(); return DialogResult.Cancel; };
+            object[] shown = null;
+            onDialog = f =>
+            {
+                f.Show();
+                Application.DoEvents();
+                BaseGrid rows = (BaseGrid)((BaseForm)f).getControl("grdList");
+                shown = new[] { f.GetType().Name, rows.Columns["tok_cd"].HeaderText, rows.Rows[0].Cells["tok_cd"].Value };
+                return DialogResult.Cancel;
+            };
             doubleClick(disc, 0);
-            BaseSearchForm lower = (BaseSearchForm)dialogs.Single();
-            Assert.Equal("BASV1023", lower.GetType().Name);
-            Assert.Equal("T0002", ((BaseGrid)lower.getControl("grdList")).Rows[0].Cells["tok_cd"].Value);
-            Assert.Equal("T0001", lower.initValues["group_cd"]);
+            Assert.Equal(new object[] { "BASV1023", "得意先CD", "T0002" }, shown);
+            Assert.Equal("T0001", ((BaseForm)dialogs.Single()).initValues["group_cd"]);
         }
 
         [Fact]
@@ -110,6 +116,18 @@ namespace BASV1020.Tests
             press(form, "btnF01");
             Assert.Equal("HMSVCOMN_20", messages.Last());
             Assert.Equal("H002", scalar("select hin_cd from m_tok_hin where tok_cd = 'T0002' and kakutei_flg = '1'"));
+        }
+
+        [Fact]
+        public void anItemStoredUnconfirmedIsConfirmed()
+        {
+            settings("tok-hin");
+            execute("insert into m_tok_hin values ('T0001', 'H001', '0')");
+            load("T0001");
+            grid(form, "grdList_hin")["kakutei_flg", 0].Value = true;
+            press(form, "btnF01");
+            Assert.Equal(new[] { "HMSVCOMN_07" }, messages);
+            Assert.Equal("1", scalar("select kakutei_flg from m_tok_hin where tok_cd = 'T0001'"));
         }
 
         private BaseGrid periods()

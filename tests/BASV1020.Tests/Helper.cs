@@ -36,7 +36,20 @@ namespace BASV1020.Tests
                 psql("torrelio_tmpl", File.ReadAllText(Path.Combine(db, "schema.sql")), File.ReadAllText(Path.Combine(db, "seed.sql")));
                 template = true;
             }
-            psql("postgres", "drop database if exists torrelio_test with (force)", "create database torrelio_test template torrelio_tmpl");
+            // Autovacuum may be at work in either database for a moment: the project's role can neither stop it nor copy a
+            // template it is in, so the test waits and tries again.
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    psql("postgres", "drop database if exists torrelio_test with (force)", "create database torrelio_test template torrelio_tmpl");
+                    break;
+                }
+                catch (Exception) when (i < 20)
+                {
+                    System.Threading.Thread.Sleep(500);
+                }
+            }
             DbUtil.connectionString = "Host=127.0.0.1;Username=torrelio;Password=torrelio;Database=torrelio_test;Pooling=false";
             SessionUtil.values.Clear();
             SessionUtil.values["login_id"] = "tester";

@@ -93,7 +93,7 @@ namespace torrelio
 
         private void keepBlankRow()
         {
-            if (addRow && !ReadOnly && Columns.Count > 0 && (RowCount == 0 || !isBlank(Rows[RowCount - 1]))) Rows.Add();
+            if (addRow && !ReadOnly && Columns.Count > 0 && blankRow == null) Rows.Add();
         }
 
         /// <summary>値のない行(追加用の空の行)かどうかです。</summary>

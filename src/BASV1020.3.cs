@@ -82,7 +82,7 @@ namespace torrelio
             this.reg_no.KeepBackColor = 0;
             this.reg_no.Location = new System.Drawing.Point(200, 255);
             this.reg_no.LockReadOnlyMode = true;
-            this.reg_no.MaxLength = 10;
+            this.reg_no.MaxLength = 14;
             this.reg_no.MaxValue = 2147483647;
             this.reg_no.MinValue = -2147483648;
             this.reg_no.Name = "reg_no";

@@ -1620,6 +1620,7 @@ namespace torrelio
                     param.Add(":login_id", getSessionString("login_id"));
                     if (!executeCommit(sql, param))
                     {
+                        return;
                     }
 
                     // Rows are renumbered after each insert, and the grid is then reloaded from

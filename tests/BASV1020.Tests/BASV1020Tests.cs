@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using torrelio;
 using Xunit;
@@ -129,8 +130,14 @@ namespace BASV1020.Tests
         {
             torrelio.BASV1020 form = load("T0002");
             set(form, "addr2", "9-9-9");
+            foreach (char c in "T1234567890123")   // typed key by key, as MaxLength holds the user's typing only
+            {
+                Message m = Message.Create(form.getControl("reg_no").Handle, 0x0102, (System.IntPtr)c, System.IntPtr.Zero);
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.getControl("reg_no"), new object[] { m });
+            }
             press(form, "btnF01");
             Assert.Equal("9-9-9", query("select addr2 from m_tokui where tok_cd = 'T0002'").Rows[0][0]);
+            Assert.Equal("T1234567890123", query("select reg_no from m_tokui where tok_cd = 'T0002'").Rows[0][0]);
             Assert.Equal("東京物産株式会社", query("select tok_nm from m_tokui where tok_cd = 'T0002'").Rows[0][0]);
             Assert.Equal("9-9-9", get(load("T0002"), "addr2"));
         }

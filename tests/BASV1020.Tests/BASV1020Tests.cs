@@ -130,10 +130,11 @@ namespace BASV1020.Tests
         {
             torrelio.BASV1020 form = load("T0002");
             set(form, "addr2", "9-9-9");
-            foreach (char c in "T1234567890123")   // typed key by key, as MaxLength holds the user's typing only
+            Control regNo = form.getControl("reg_no");
+            foreach (char c in "T1234567890123")   // typed key by key (WM_CHAR), as MaxLength holds the user's typing only
             {
-                Message m = Message.Create(form.getControl("reg_no").Handle, 0x0102, (System.IntPtr)c, System.IntPtr.Zero);
-                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.getControl("reg_no"), new object[] { m });
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(regNo, new object[] { Message.Create(regNo.Handle, 0x0102, (System.IntPtr)c, System.IntPtr.Zero) });
             }
             press(form, "btnF01");
             Assert.Equal("9-9-9", query("select addr2 from m_tokui where tok_cd = 'T0002'").Rows[0][0]);

@@ -225,8 +225,8 @@ namespace torrelio {
                 if (chk.Checked) {
                     ((BASV1020Logic)logic).sendEcAcceptMail();
                 }
-            } catch (Exception ex_ec_flg) {
-                parseError(ex_ec_flg);
+            } catch (Exception ex) {
+                parseError(ex);
             }
         }
 
@@ -265,7 +265,7 @@ namespace torrelio {
         private void btnDelete_Click(object sender, System.EventArgs e) {
 
             try {
-                ((BaseSimpleLogic)logic).deleteSelectedRow("grdList_period", true);
+                logic.deleteSelectedRow("grdList_period", true);
                 this.focusObject("grdList_period");
             } catch (Exception ex) {
                 parseError(ex);
@@ -379,7 +379,7 @@ namespace torrelio {
 
         private void grdList_hin_i_ItemSearch(object sender, GridItemSearchEventArgs e) {
             try {
-                ((BaseSimpleLogic)logic).searchGridItem(e.FieldId, e.ColId, e.SearchId, e.EventId);
+                logic.searchGridItem(e.FieldId, e.ColId, e.SearchId, e.EventId);
             } catch (Exception ex) {
                 parseError(ex);
             }

@@ -1363,7 +1363,7 @@ namespace torrelio
                 {
                     ProcessStartInfo psi = new ProcessStartInfo();
                     psi.FileName = fullName;
-                    Process p = Process.Start(psi);
+                    Process.Start(psi);
                 }
             }
         }
@@ -1656,7 +1656,7 @@ namespace torrelio
                     // ProcessStartInfoクラスを使用して外部アプリケーションで開く
                     ProcessStartInfo psi = new ProcessStartInfo();
                     psi.FileName = fullName;
-                    Process p = Process.Start(psi);
+                    Process.Start(psi);
                 }
             }
         }
@@ -1738,7 +1738,6 @@ namespace torrelio
 
             //ファイル名の配列を取得
             string[] fileAry = (string[])e.Data.GetData(DataFormats.FileDrop, false);
-            fileAry = (string[])e.Data.GetData(DataFormats.FileDrop, false);
             //ドロップされたファイルが読めるかチェック
             for (int iIdx = 0; iIdx < fileAry.Length; iIdx++)
             {
@@ -2009,8 +2008,7 @@ namespace torrelio
             string telNo = getFieldString(fieldId);
             if (string.IsNullOrEmpty(telNo)) { return; }
 
-            string msg1 = "HMSVCOMN_27"; //HMSVCOMN_27=%tel_no%に発信しますか?
-            var mgrt = MessageUtil.showMessage(msg1, new string[] { telNo });
+            var mgrt = MessageUtil.showMessage("HMSVCOMN_27", new string[] { telNo }); //HMSVCOMN_27=%tel_no%に発信しますか?
             if (mgrt != System.Windows.Forms.DialogResult.OK) { return; }
 
             // オンフィス電話連携用
@@ -2037,7 +2035,7 @@ namespace torrelio
             ProcessStartInfo psi = new ProcessStartInfo();
             psi.FileName = CodeUtil.getValue("99", "mtok-tel", "koumoku2");
             psi.Arguments = argtx;
-            Process p = Process.Start(psi);
+            Process.Start(psi);
         }
     }
 }

@@ -64,14 +64,10 @@ namespace torrelio {
         public void refreshList() {
             // Each search field is trimmed and stored under the key name without the leading "s",
             // which is the name the grid query reads.
-            string str1 = getFieldString("stok_cd").Trim();
-            setSessionLocalString("tok_cd", str1);
-            string str2 = getFieldString("stok_nm").Trim();
-            setSessionLocalString("tok_nm", str2);
-            string str3 = getFieldString("stel_no").Trim();
-            setSessionLocalString("tel_no", str3);
-            string str4 = getFieldString("stori_cond").Trim();
-            setSessionLocalString("tori_cond", str4);
+            setSessionLocalString("tok_cd", getFieldString("stok_cd").Trim());
+            setSessionLocalString("tok_nm", getFieldString("stok_nm").Trim());
+            setSessionLocalString("tel_no", getFieldString("stel_no").Trim());
+            setSessionLocalString("tori_cond", getFieldString("stori_cond").Trim());
             searchGrid("grdList", true, true);
             // In new mode focus stays in the entry fields instead of jumping to the list.
             if (getFieldString("mode_disp") != "新規") {
@@ -265,9 +261,8 @@ namespace torrelio {
 		 */
 		public void imeMode(int cIndex, object sender) {
 
-			BaseGrid source = new BaseGrid();
-			//送信者がDataGridViewならインスタンス化して格納
-			source = (BaseGrid)sender;
+			//送信者のDataGridViewを格納
+			BaseGrid source = (BaseGrid)sender;
 
 			switch(cIndex) {
 				// Columns 7 to 9 disable the IME entirely; all other columns only switch it off.
@@ -318,14 +313,10 @@ namespace torrelio {
 		}
 
         public void search1() {
-            string str1 = getFieldString("stok_cd").Trim();
-            setSessionLocalString("tok_cd", str1);
-            string str2 = getFieldString("stok_nm").Trim();
-            setSessionLocalString("tok_nm", str2);
-            string str3 = getFieldString("stel_no").Trim();
-            setSessionLocalString("tel_no", str3);
-            string str4 = getFieldString("stori_cond").Trim();
-            setSessionLocalString("tori_cond", str4);
+            setSessionLocalString("tok_cd", getFieldString("stok_cd").Trim());
+            setSessionLocalString("tok_nm", getFieldString("stok_nm").Trim());
+            setSessionLocalString("tel_no", getFieldString("stel_no").Trim());
+            setSessionLocalString("tori_cond", getFieldString("stori_cond").Trim());
             searchGrid("grdList", true, true);
             // Focus moves into the grid only when the search returned rows.
             if (((BaseGrid)saveForm.getControl("grdList")).RowCount > 0) {

@@ -338,7 +338,7 @@ namespace torrelio
 			this.btnF02.TabStop = false;
 			this.btnF02.Text = "F2:印刷";
 			this.btnF02.UseVisualStyleBackColor = false;
-			this.btnF02.Click += new System.EventHandler(this.btnF02_Click_1);
+			this.btnF02.Click += new System.EventHandler(this.btnF02_Click);
 			// 
 			// btn_tok_cd
 			// 

@@ -122,7 +122,7 @@ namespace torrelio {
         /// 2014/10/07 初版
         /// </history>
         /// ----------------------------------------------------
-        private void btnF02_Click_1(object sender, EventArgs e) {
+        private void btnF02_Click(object sender, EventArgs e) {
             try {
                 ((BASV1020Logic)logic).report(true);
             } catch (Exception ex) {

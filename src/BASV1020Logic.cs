@@ -477,13 +477,13 @@ namespace torrelio
             setGroupVisible("syoka-sir", "1".Equals(CodeUtil.getName("99", "syoka-sir")));
 
             // 集計履歴の請求書金額を非表示
-            bool isVs1 = "1".Equals(CodeUtil.getName("99", "mtok-shkgk"));
-            setGroupVisible("shkgk", isVs1);
-            setGroupVisible("shkgk-n", !isVs1);
+            bool mtokShkgk = "1".Equals(CodeUtil.getName("99", "mtok-shkgk"));
+            setGroupVisible("shkgk", mtokShkgk);
+            setGroupVisible("shkgk-n", !mtokShkgk);
             // 集計履歴のメンバ数を非表示
-            bool isVm1 = "1".Equals(CodeUtil.getName("99", "mtok-memsu"));
-            setGroupVisible("memsu", isVm1);
-            setGroupVisible("memsu-n", !isVm1);
+            bool mtokMemsu = "1".Equals(CodeUtil.getName("99", "mtok-memsu"));
+            setGroupVisible("memsu", mtokMemsu);
+            setGroupVisible("memsu-n", !mtokMemsu);
             setGroupVisible("mtok-3sime", "1".Equals(CodeUtil.getName("99", "mtok-3sime")));
 
             BaseGrid grdDisc = (BaseGrid)thisForm.getControl("grdList_disc");
@@ -1923,11 +1923,11 @@ namespace torrelio
         /// <summary>
         /// ラストをリフレッシュする
         /// </summary>
-        /// <param name="f1"></param>
-        /// <param name="f2"></param>
-        public void refreshRireki(string f1, string f2)
+        /// <param name="fromSuffix"></param>
+        /// <param name="toSuffix"></param>
+        public void refreshRireki(string fromSuffix, string toSuffix)
         {
-            changeRirekiRange(f1, f2);
+            changeRirekiRange(fromSuffix, toSuffix);
             searchGrid("grdList_rireki", false, false);
             searchGrid("grdList_rireki_d", false, false);
         }
@@ -1935,10 +1935,10 @@ namespace torrelio
         /// <summary>
         /// 取引先別ラストの期間を変える
         /// </summary>
-        private void changeRirekiRange(string f1, string f2)
+        private void changeRirekiRange(string fromSuffix, string toSuffix)
         {
             // ラスト・ラスト明細、半分ダンマリ・半分明示でリンクさせる
-            setFieldString("syori_ymd_fr" + f2, getFieldString("syori_ymd_fr" + f1));
+            setFieldString("syori_ymd_fr" + toSuffix, getFieldString("syori_ymd_fr" + fromSuffix));
             setSessionLocalString("syori_ymd_fr", getFieldString("syori_ymd_fr"));
         }
         /// <summary>

@@ -164,7 +164,7 @@ namespace torrelio
             this.btnSF04.TabStop = false;
             this.btnSF04.Text = "SF4:削除";
             this.btnSF04.UseVisualStyleBackColor = false;
-            this.btnSF04.Click += new System.EventHandler(this.btnF02_Click);
+            this.btnSF04.Click += new System.EventHandler(this.btnSF04_Click);
             // 
             // btnF04
             // 

@@ -65,7 +65,7 @@ namespace torrelio
         /// </summary>
         /// <param name="sender">イベント発生元</param>
         /// <param name="e">イベント引数</param>
-        private void btnUpdata_Click(object sender, EventArgs e)
+        private void btnUpdate_Click(object sender, EventArgs e)
         {
             try
             {
@@ -128,8 +128,7 @@ namespace torrelio
                 // other text skips straight to the list refresh. After a successful new
                 // registration, PerformClick runs btnF03_Click, which switches back to new mode
                 // and refreshes the list before the refreshList below runs. In delete mode,
-                // PerformClick runs btnF02_Click whatever delete returns, since the designer wires
-                // btnSF04 to that handler.
+                // PerformClick runs btnSF04_Click whatever delete returns.
                 if (this.mode_disp.Text == "新規")
                 {
                     // 登録処理を実行
@@ -174,10 +173,10 @@ namespace torrelio
         /// </summary>
         /// <param name="sender">イベント発生元</param>
         /// <param name="e">イベント引数</param>
-        private void btnF02_Click(object sender, EventArgs e)
+        private void btnSF04_Click(object sender, EventArgs e)
         {
-            // The designer wires btnSF04's Click to this handler. It therefore runs both when SF4
-            // is pressed and when btnF01_Click calls PerformClick after a delete.
+            // It runs both when SF4 is pressed and when btnF01_Click calls PerformClick after a
+            // delete.
             try
             {
                 //  削除モードに変更する

@@ -107,7 +107,7 @@ namespace torrelio
         /// </summary>
         /// <param name="sender">イベントの発生源</param>
         /// <param name="e">イベントデータ</param>
-        private void btnUpdata_Click(object sender, EventArgs e)
+        private void btnUpdate_Click(object sender, EventArgs e)
         {
             try
             {
@@ -317,7 +317,7 @@ namespace torrelio
             this.btnF10.Text = "F10:修正";
             this.btnF10.UseVisualStyleBackColor = false;
             this.btnF10.Visible = false;
-            this.btnF10.Click += new System.EventHandler(this.btnUpdata_Click);
+            this.btnF10.Click += new System.EventHandler(this.btnUpdate_Click);
             // 
             // btnF09
             // 

@@ -501,9 +501,10 @@ namespace torrelio
             }
             foreach (string key in header.GetAttribute("keys").Split(','))
             {
-                thisForm.getControl(key).Validated += thisForm.raiseKeyValidated;
+                Control keyField = thisForm.getControl(key);
+                keyField.Validated += thisForm.raiseKeyValidated;
                 // キーを打ち替えたら、読み込んだレコードではなくなります。
-                thisForm.getControl(key).TextChanged += (s, e) => { if (!settingField && thisForm.entryMode == EntryInf.MODE.UPDATE) thisForm.entryMode = EntryInf.MODE.NONE; };
+                keyField.TextChanged += (s, e) => { if (!settingField && thisForm.entryMode == EntryInf.MODE.UPDATE) thisForm.entryMode = EntryInf.MODE.NONE; };
             }
             foreach (XmlElement dispatch in config.SelectNodes("//dispatch[@list]"))
             {

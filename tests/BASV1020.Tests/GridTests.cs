@@ -13,7 +13,7 @@ namespace BASV1020.Tests
     {
         private BaseGrid onTab(string tab, string list)
         {
-            ((TabControl)form.getControl("tab_info")).SelectedTab = (TabPage)form.getControl(tab);
+            selectTab(tab);
             Application.DoEvents();
             return grid(form, list);
         }

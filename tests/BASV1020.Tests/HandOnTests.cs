@@ -77,7 +77,7 @@ namespace BASV1020.Tests
             Assert.Equal(new[] { "HMSVCOMN_26" }, messages);
 
             load("T0003");
-            ((TabControl)form.getControl("tab_info")).SelectedTab = (TabPage)form.getControl("tab_kojin");
+            selectTab("tab_kojin");
             string path = Path.Combine(bin, "order.pdf");
             File.WriteAllText(path, "PDF");
             using (pickFile(path))
@@ -121,7 +121,7 @@ namespace BASV1020.Tests
             settings("mtok-fax", "kojin");
             execute("update m_kojin set tok_cd = 'T0002'");
             load("T0002");
-            if (contact) ((TabControl)form.getControl("tab_info")).SelectedTab = (TabPage)form.getControl("tab_kojin");
+            if (contact) selectTab("tab_kojin");
             string path = Path.Combine(bin, "order.pdf");
             File.WriteAllText(path, "PDF");
             pickFile(path);

@@ -198,6 +198,12 @@ namespace BASV1020.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Selects a tab of BASV1020's tab_info, as the user clicks it.</summary>
+        protected void selectTab(string tab)
+        {
+            ((TabControl)form.getControl("tab_info")).SelectedTab = (TabPage)form.getControl(tab);
+        }
+
         protected static BaseGrid grid(BaseForm form, string name)
         {
             return (BaseGrid)form.getControl(name);

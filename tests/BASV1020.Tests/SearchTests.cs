@@ -84,7 +84,7 @@ namespace BASV1020.Tests
         {
             settings("tok-hin-i");
             form = open(new torrelio.BASV1020());
-            ((TabControl)form.getControl("tab_info")).SelectedTab = (TabPage)form.getControl("tab_hin_i");
+            selectTab("tab_hin_i");
             BaseGrid items = grid(form, "grdList_hin_i");
             items.Focus();
             items.CurrentCell = items["i_hin_cd", 0];
@@ -99,7 +99,7 @@ namespace BASV1020.Tests
         {
             settings("bus-soko");
             form = open(new torrelio.BASV1020());
-            ((TabControl)form.getControl("tab_info")).SelectedTab = (TabPage)form.getControl("tab_period");
+            selectTab("tab_period");
             onDialog = f => { ((CalendarForm)f).pickDate(new DateTime(2027, 1, 5)); return f.DialogResult; };
             form.raiseDispatch(new[] { "", "search_list_ymd", "grdList_period", "stt_ymd" });
             Assert.Equal("2027/01/05", grid(form, "grdList_period")["stt_ymd", 0].Value);
